@@ -81,7 +81,7 @@ public sealed partial class BackendSerializer : TypeModel {
         // at whatever value the object already holds or its constructor sets.
         if (instance.resultCode != default(caravan.protobuf.messages.ResultCodes))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             // Wire numbers come from this explicit switch, not from the enum's underlying values.
             // A new ResultCodes member must be added here, in both Read methods and in the
             // standalone Write, or it throws on write and on read.
@@ -147,7 +147,7 @@ public sealed partial class BackendSerializer : TypeModel {
             int num = instance.syncId;
             if(num != default(int))
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num, dest);
             }
         }
@@ -242,7 +242,7 @@ public sealed partial class BackendSerializer : TypeModel {
     /// </summary>
     private static void Write(caravan.protobuf.messages.ResultCodes instance, ProtoWriter dest)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             switch (instance)
             {
                 case caravan.protobuf.messages.ResultCodes.OK:
@@ -461,7 +461,7 @@ public sealed partial class BackendSerializer : TypeModel {
             int num = instance.coins;
             if(num != default(int))
             {
-                ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num, dest);
             }
         }
@@ -503,7 +503,7 @@ public sealed partial class BackendSerializer : TypeModel {
             int num = instance.paid_user;
             if(num != default(int))
             {
-                ProtoWriter.WriteFieldHeader(13, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num, dest);
             }
         }
@@ -511,7 +511,7 @@ public sealed partial class BackendSerializer : TypeModel {
             int num = instance.team_id;
             if(num != default(int))
             {
-                ProtoWriter.WriteFieldHeader(14, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num, dest);
             }
         }
@@ -666,7 +666,7 @@ public sealed partial class BackendSerializer : TypeModel {
             // groupId is always written, even when 0, so a reader always receives field 1. A
             // negative id takes ten bytes.
             var val = instance.groupId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt64(val, dest);
         }
         ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
@@ -699,7 +699,7 @@ public sealed partial class BackendSerializer : TypeModel {
             // success is always written, even when 0, unlike the optional ints elsewhere in this
             // file.
             var val = instance.success;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val, dest);
         }
         ProtoWriter.AppendExtensionData((IExtensible)instance, dest);

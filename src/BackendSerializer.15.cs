@@ -103,7 +103,7 @@ public sealed partial class BackendSerializer : TypeModel
     /// Writes value with the handler chosen by key. The key comes from GetKeyImpl, and each cast
     /// assumes value is exactly the type registered under that key.
     /// </summary>
-    protected internal override void Serialize(int key, object value, ProtoWriter dest)
+    protected override void Serialize(int key, object value, ProtoWriter dest)
     {
         // Keys run from 0 to 105 in the same order as in Deserialize. A new message type needs a
         // case here, a matching case in Deserialize, and an entry in knownTypes at the same index.
@@ -227,7 +227,7 @@ public sealed partial class BackendSerializer : TypeModel
     /// Reads the type registered under key. When value is non-null it is handed on as the instance
     /// to fill; when it is null the reader creates one, as in Read above.
     /// </summary>
-    protected internal override object Deserialize(int key, object value, ProtoReader source)
+    protected override object Deserialize(int key, object value, ProtoReader source)
     {
         switch (key)
         {

@@ -68,7 +68,7 @@ public sealed partial class BackendSerializer : TypeModel
     /// </summary>
     private static void Write(caravan.protobuf.messages.ClJoinStatusType obj, ProtoBuf.ProtoWriter dest)
     {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch (obj)
         {
             case caravan.protobuf.messages.ClJoinStatusType.OK:
@@ -116,7 +116,7 @@ public sealed partial class BackendSerializer : TypeModel
         {int val = obj.groupId;
         // groupId is written even when zero. A negative int32 costs ten bytes as a varint; for
         // example, -1 encodes as ten bytes.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(val, dest);}
         if (obj.members != null)
         {
@@ -199,16 +199,16 @@ public sealed partial class BackendSerializer : TypeModel
             }}
         {int val = obj.score;
         // score and enterDate are written even when zero, so they always appear on the wire.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(val, dest);}
         {long val = obj.enterDate;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt64(val, dest);}
         {int val = obj.segment;
         // segment is left out when zero, and the reader then keeps the value the object was built
         // with.
         if(val != default(int))
-        {ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+        {ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(val, dest);}}
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -260,11 +260,11 @@ public sealed partial class BackendSerializer : TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.ClStatusMessage), obj.GetType());
         {int val = obj.maxLevel;
         // maxLevel always goes out, while groupId below is dropped when zero.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(val, dest);}
         {int val = obj.groupId;
         if(val != default(int))
-        {ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+        {ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(val, dest);}}
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -300,7 +300,7 @@ public sealed partial class BackendSerializer : TypeModel
         {caravan.protobuf.messages.ClStatusType val = obj.status;
         // The status is always written, including OK, which encodes as 0. Zero ints in this
         // message are otherwise left out.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch (val) {
             case caravan.protobuf.messages.ClStatusType.OK:
                 ProtoBuf.ProtoWriter.WriteInt32(0, dest);
@@ -321,11 +321,11 @@ public sealed partial class BackendSerializer : TypeModel
         {int val = obj.ClId;
         // ClId and duration are omitted when zero, so a reader cannot tell zero from absent.
         if(val != default(int))
-        {ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+        {ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(val, dest);}}
         {long val = obj.duration;
         if(val != default(long))
-        {ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+        {ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt64(val, dest);}}
         {caravan.protobuf.messages.ClLeaderboard val = obj.leaderboard;
             if(val != null)
@@ -425,7 +425,7 @@ public sealed partial class BackendSerializer : TypeModel
     /// </summary>
     private static void Write(caravan.protobuf.messages.ClStatusType obj, ProtoBuf.ProtoWriter dest)
     {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch (obj)
         {
             case caravan.protobuf.messages.ClStatusType.OK:
@@ -472,17 +472,17 @@ public sealed partial class BackendSerializer : TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.ClSyncLevelMessage), obj.GetType());
         {int val = obj.index;
         // index, levelId and ClId are always written, zero included. Only star is skipped at zero.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(val, dest);}
         {int val = obj.levelId;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(val, dest);}
         {int val = obj.ClId;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(val, dest);}
         {int val = obj.star;
         if(val != default(int))
-        {ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+        {ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(val, dest);}}
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -575,7 +575,7 @@ public sealed partial class BackendSerializer : TypeModel
             // empty list writes no field 1 at all.
             foreach (long item in (List<long>)obj.idList)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt64(item, dest);
             }
         }

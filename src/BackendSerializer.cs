@@ -4,7 +4,6 @@ using ProtoBuf.Meta;
 
 public sealed partial class BackendSerializer : TypeModel
 {
-    private static readonly Dictionary<Type, int> knownTypes;
 
     private static void Write(caravan.protobuf.messages.AutoLoginIdMessage obj, ProtoBuf.ProtoWriter writer)
     {

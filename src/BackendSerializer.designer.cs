@@ -1,7 +1,6 @@
 using System;
 using ProtoBuf;
 using ProtoBuf.Meta;
-using caravan.protobuf.requests;
 using caravan.protobuf.messages;
 
 
@@ -20,7 +19,7 @@ public sealed partial class BackendSerializer : TypeModel
         }
 
         caravan.protobuf.messages.MessageTypes type = message.type;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (type)
         {
             case caravan.protobuf.messages.MessageTypes.MT_REQUEST_START:
@@ -401,14 +400,14 @@ public sealed partial class BackendSerializer : TypeModel
         int id = message.id;
         if (id != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(id, writer);
         }
 
         caravan.protobuf.messages.ResultCodes resultCode = message.resultCode;
         if (resultCode != caravan.protobuf.messages.ResultCodes.RC_SUCCESS)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             switch (resultCode)
             {
                 case caravan.protobuf.messages.ResultCodes.RC_SUCCESS:
