@@ -1,6 +1,8 @@
 // The message classes and enums of the backend protocol, written and read by BackendSerializer.
 // Each class holds exactly the members that its Write and Read methods use. The classes derive
 // from ProtoBuf.Extensible, so fields unknown to a reader survive a read and a write.
+// Repeated members are get-only lists that start empty, so they are never null: each Read adds its
+// entries to the list it gets from the member and never sets one.
 using System.Collections.Generic;
 using ProtoBuf;
 
