@@ -545,17 +545,17 @@ public sealed partial class BackendSerializer : TypeModel
         // wire.
         switch (__status)
         {
-            case caravan.protobuf.messages.ClJoinStatusType.CJ_SUCCESS:
-                ProtoBuf.ProtoWriter.WriteInt32((int) caravan.protobuf.messages.ClJoinStatusType.CJ_SUCCESS, writer);
+            case caravan.protobuf.messages.ClJoinStatusType.OK:
+                ProtoBuf.ProtoWriter.WriteInt32((int) caravan.protobuf.messages.ClJoinStatusType.OK, writer);
                 break;
-            case caravan.protobuf.messages.ClJoinStatusType.CJ_ERROR_INVALID_CLIENT_ID:
-                ProtoBuf.ProtoWriter.WriteInt32((int) caravan.protobuf.messages.ClJoinStatusType.CJ_ERROR_INVALID_CLIENT_ID, writer);
+            case caravan.protobuf.messages.ClJoinStatusType.FULL:
+                ProtoBuf.ProtoWriter.WriteInt32((int) caravan.protobuf.messages.ClJoinStatusType.FULL, writer);
                 break;
-            case caravan.protobuf.messages.ClJoinStatusType.CJ_ERROR_MISSING_CLIENT_ID:
-                ProtoBuf.ProtoWriter.WriteInt32((int) caravan.protobuf.messages.ClJoinStatusType.CJ_ERROR_MISSING_CLIENT_ID, writer);
+            case caravan.protobuf.messages.ClJoinStatusType.TIMEOFF:
+                ProtoBuf.ProtoWriter.WriteInt32((int) caravan.protobuf.messages.ClJoinStatusType.TIMEOFF, writer);
                 break;
-            case caravan.protobuf.messages.ClJoinStatusType.CJ_ERROR_CLIENT_ID_ALREADY_IN_USE:
-                ProtoBuf.ProtoWriter.WriteInt32((int) caravan.protobuf.messages.ClJoinStatusType.CJ_ERROR_CLIENT_ID_ALREADY_IN_USE, writer);
+            case caravan.protobuf.messages.ClJoinStatusType.WAITING:
+                ProtoBuf.ProtoWriter.WriteInt32((int) caravan.protobuf.messages.ClJoinStatusType.WAITING, writer);
                 break;
             default:
                 ProtoBuf.ProtoWriter.ThrowEnumException(writer, __status);

@@ -22,367 +22,367 @@ public sealed partial class BackendSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (type)
         {
-            case caravan.protobuf.messages.MessageTypes.MT_REQUEST_START:
+            case caravan.protobuf.messages.MessageTypes.ILLEGAL:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
 
-            case caravan.protobuf.messages.MessageTypes.MT_REQUEST_STOP:
+            case caravan.protobuf.messages.MessageTypes.DUMMY_MESSAGE:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
 
-            case caravan.protobuf.messages.MessageTypes.MT_REQUEST_TELEMETRY:
+            case caravan.protobuf.messages.MessageTypes.ERROR_RESPONSE:
                 ProtoWriter.WriteInt32(2, writer);
                 break;
 
-            case caravan.protobuf.messages.MessageTypes.MT_REQUEST_TELEMETRYDATA:
+            case caravan.protobuf.messages.MessageTypes.SUCCESS_RESPONSE:
                 ProtoWriter.WriteInt32(3, writer);
                 break;
 
-            case caravan.protobuf.messages.MessageTypes.MT_REQUEST_ARMROBOT:
+            case caravan.protobuf.messages.MessageTypes.SET_UPDATE_MESSAGE_SETTINGS_REQUEST:
                 ProtoWriter.WriteInt32(4, writer);
                 break;
 
-            case caravan.protobuf.messages.MessageTypes.MT_REQUEST_TUNEMOTORS:
+            case caravan.protobuf.messages.MessageTypes.SET_UPDATE_MESSAGE_SETTINGS_RESPONSE:
                 ProtoWriter.WriteInt32(5, writer);
                 break;
 
-            case caravan.protobuf.messages.MessageTypes.MT_REQUEST_SETVELOCITYPIDCONSTANTS:
+            case caravan.protobuf.messages.MessageTypes.LOGIN_REQUEST:
                 ProtoWriter.WriteInt32(6, writer);
                 break;
 
-            case caravan.protobuf.messages.MessageTypes.MT_REQUEST_INTERNALSENSOR:
+            case caravan.protobuf.messages.MessageTypes.LOGIN_RESPONSE:
                 ProtoWriter.WriteInt32(7, writer);
                 break;
 
-            case caravan.protobuf.messages.MessageTypes.MT_REQUEST_PERIPHERIAL:
+            case caravan.protobuf.messages.MessageTypes.EXISTING_LOGIN_REQUEST:
                 ProtoWriter.WriteInt32(8, writer);
                 break;
 
-            case caravan.protobuf.messages.MessageTypes.MT_REQUEST_AUDIONS:
+            case caravan.protobuf.messages.MessageTypes.EXISTING_LOGIN_RESPONSE:
                 ProtoWriter.WriteInt32(9, writer);
                 break;
 
-            case caravan.protobuf.messages.MessageTypes.MT_REQUEST_DIFFDRIVE:
+            case caravan.protobuf.messages.MessageTypes.LOADING_COMPLETE_MESSAGE:
                 ProtoWriter.WriteInt32(10, writer);
                 break;
 
-            case caravan.protobuf.messages.MessageTypes.MT_REQUEST_MECADRIVE:
+            case caravan.protobuf.messages.MessageTypes.PING_REQUEST:
                 ProtoWriter.WriteInt32(11, writer);
                 break;
 
-            case caravan.protobuf.messages.MessageTypes.MT_REQUEST_TANKDRIVE:
+            case caravan.protobuf.messages.MessageTypes.PING_RESPONSE:
                 ProtoWriter.WriteInt32(12, writer);
                 break;
 
-            case caravan.protobuf.messages.MessageTypes.MT_REQUEST_X4DRIVE:
+            case caravan.protobuf.messages.MessageTypes.CLIENT_NOT_IN_GAME_MESSAGE:
                 ProtoWriter.WriteInt32(13, writer);
                 break;
 
-            case caravan.protobuf.messages.MessageTypes.MT_REQUEST_X6DRIVE:
+            case caravan.protobuf.messages.MessageTypes.EXIT_GAME_MESSAGE:
                 ProtoWriter.WriteInt32(14, writer);
                 break;
 
-            case caravan.protobuf.messages.MessageTypes.MT_REQUEST_X8DRIVE:
+            case caravan.protobuf.messages.MessageTypes.FB_LOGIN_REQUEST:
                 ProtoWriter.WriteInt32(15, writer);
                 break;
 
-            case caravan.protobuf.messages.MessageTypes.MT_REQUEST_DRIVESTOP:
+            case caravan.protobuf.messages.MessageTypes.FB_LOGIN_RESPONSE:
                 ProtoWriter.WriteInt32(16, writer);
                 break;
 
-            case caravan.protobuf.messages.MessageTypes.MT_REQUEST_DRIVERPM:
+            case caravan.protobuf.messages.MessageTypes.GET_LEADERBOARD_REQUEST:
                 ProtoWriter.WriteInt32(17, writer);
                 break;
 
-            case caravan.protobuf.messages.MessageTypes.MT_REQUEST_CONFIGUREMOTORS:
+            case caravan.protobuf.messages.MessageTypes.GET_LEADERBOARD_RESPONSE:
                 ProtoWriter.WriteInt32(18, writer);
                 break;
 
-            case caravan.protobuf.messages.MessageTypes.MT_REQUEST_CALIBRATEMOTORS:
+            case caravan.protobuf.messages.MessageTypes.SET_USER_SETTINGS_REQUEST:
                 ProtoWriter.WriteInt32(19, writer);
                 break;
 
-            case caravan.protobuf.messages.MessageTypes.MT_REQUEST_CONFIGUREMOTORSPID:
+            case caravan.protobuf.messages.MessageTypes.SET_USER_SETTINGS_RESPONSE:
                 ProtoWriter.WriteInt32(20, writer);
                 break;
 
-            case caravan.protobuf.messages.MessageTypes.MT_REQUEST_BRAKEMOTOR:
+            case caravan.protobuf.messages.MessageTypes.GET_USER_SETTINGS_REQUEST:
                 ProtoWriter.WriteInt32(21, writer);
                 break;
 
-            case caravan.protobuf.messages.MessageTypes.MT_REQUEST_FLOATMOTOR:
+            case caravan.protobuf.messages.MessageTypes.GET_USER_SETTINGS_RESPONSE:
                 ProtoWriter.WriteInt32(22, writer);
                 break;
 
-            case caravan.protobuf.messages.MessageTypes.MT_REQUEST_POSITIONTMOTOR:
+            case caravan.protobuf.messages.MessageTypes.CREATE_MULTIPLAYER_MATCH_REQUEST:
                 ProtoWriter.WriteInt32(23, writer);
                 break;
 
-            case caravan.protobuf.messages.MessageTypes.MT_REQUEST_DRIVEMOTORATPWR:
+            case caravan.protobuf.messages.MessageTypes.JOIN_MULTIPLAYER_MATCH_REQUEST:
                 ProtoWriter.WriteInt32(24, writer);
                 break;
 
-            case caravan.protobuf.messages.MessageTypes.MT_REQUEST_DRIVEMOTORATPID:
+            case caravan.protobuf.messages.MessageTypes.MULTIPLAYER_MATCH_STARTED_RESPONSE:
                 ProtoWriter.WriteInt32(25, writer);
                 break;
 
-            case caravan.protobuf.messages.MessageTypes.MT_REQUEST_WATCHDOGKILL:
+            case caravan.protobuf.messages.MessageTypes.CREATE_MULTIPLAYER_MATCH_RESPONSE:
                 ProtoWriter.WriteInt32(26, writer);
                 break;
 
-            case caravan.protobuf.messages.MessageTypes.MT_REQUEST_WATCHDOGRESTART:
+            case caravan.protobuf.messages.MessageTypes.JOIN_MULTIPLAYER_MATCH_RESPONSE:
                 ProtoWriter.WriteInt32(27, writer);
                 break;
 
-            case caravan.protobuf.messages.MessageTypes.MT_REQUEST_ARMROBOTPARKED:
+            case caravan.protobuf.messages.MessageTypes.MULTIPLAYER_QUEUE_IS_FULL_RESPONSE:
                 ProtoWriter.WriteInt32(28, writer);
                 break;
 
-            case caravan.protobuf.messages.MessageTypes.MT_REQUEST_TOTALCAMERACOUNT:
+            case caravan.protobuf.messages.MessageTypes.MULTIPLAYER_JOIN_QUEUE_MESSAGE:
                 ProtoWriter.WriteInt32(29, writer);
                 break;
 
-            case caravan.protobuf.messages.MessageTypes.MT_REQUEST_CAMERAAVAILABLE:
+            case caravan.protobuf.messages.MessageTypes.MULTIPLAYER_QUEUE_JOINED_MESSAGE:
                 ProtoWriter.WriteInt32(30, writer);
                 break;
 
-            case caravan.protobuf.messages.MessageTypes.MT_REQUEST_CAMERATRACKINGAVAILABLE:
+            case caravan.protobuf.messages.MessageTypes.MULTIPLAYER_QUEUE_LEFT_MESSAGE:
                 ProtoWriter.WriteInt32(31, writer);
                 break;
 
-            case caravan.protobuf.messages.MessageTypes.MT_REQUEST_CAMERAOVERLAY:
+            case caravan.protobuf.messages.MessageTypes.CLIENT_NOT_UPDATED_MESSAGE:
                 ProtoWriter.WriteInt32(32, writer);
                 break;
 
-            case caravan.protobuf.messages.MessageTypes.MT_REQUEST_CAMERAOVERLAYAVAILABLE:
+            case caravan.protobuf.messages.MessageTypes.GET_OTHER_USER_PROFILE_REQUEST:
                 ProtoWriter.WriteInt32(33, writer);
                 break;
 
-            case caravan.protobuf.messages.MessageTypes.MT_REQUEST_CAMERAOVERLAYCLEAR:
+            case caravan.protobuf.messages.MessageTypes.GET_OTHER_USER_PROFILE_RESPONSE:
                 ProtoWriter.WriteInt32(34, writer);
                 break;
 
-            case caravan.protobuf.messages.MessageTypes.MT_REQUEST_CAMERAOVERLAYIMSHOW:
+            case caravan.protobuf.messages.MessageTypes.LEAVE_GAME_MESSAGE:
                 ProtoWriter.WriteInt32(35, writer);
                 break;
 
-            case caravan.protobuf.messages.MessageTypes.MT_REQUEST_CAMERAOVERLAYLINE:
+            case caravan.protobuf.messages.MessageTypes.MULTIPLAYER_LEAVE_QUEUE_MESSAGE:
                 ProtoWriter.WriteInt32(36, writer);
                 break;
 
-            case caravan.protobuf.messages.MessageTypes.MT_REQUEST_CAMERAOVERLAYRECTANGLE:
+            case caravan.protobuf.messages.MessageTypes.BOT_LOGIN_REQUEST:
                 ProtoWriter.WriteInt32(37, writer);
                 break;
 
-            case caravan.protobuf.messages.MessageTypes.MT_REQUEST_CAMERAOVERLAYTEXT:
+            case caravan.protobuf.messages.MessageTypes.BOT_LOGIN_RESPONSE:
                 ProtoWriter.WriteInt32(38, writer);
                 break;
 
-            case caravan.protobuf.messages.MessageTypes.MT_REQUEST_CAMERAOVERLAYCIRCLE:
+            case caravan.protobuf.messages.MessageTypes.GET_ALL_LEADERBOARDS_REQUEST:
                 ProtoWriter.WriteInt32(39, writer);
                 break;
 
-            case caravan.protobuf.messages.MessageTypes.MT_REQUEST_CAMERAOVERLAYTIMER:
+            case caravan.protobuf.messages.MessageTypes.GET_ALL_LEADERBOARDS_RESPONSE:
                 ProtoWriter.WriteInt32(40, writer);
                 break;
 
-            case caravan.protobuf.messages.MessageTypes.MT_REQUEST_CAMERALIST:
+            case caravan.protobuf.messages.MessageTypes.IOS_LOGIN_REQUEST:
                 ProtoWriter.WriteInt32(41, writer);
                 break;
 
-            case caravan.protobuf.messages.MessageTypes.MT_REQUEST_CAMERASELECT:
+            case caravan.protobuf.messages.MessageTypes.IOS_LOGIN_RESPONSE:
                 ProtoWriter.WriteInt32(42, writer);
                 break;
 
-            case caravan.protobuf.messages.MessageTypes.MT_REQUEST_CAMERASIZE:
+            case caravan.protobuf.messages.MessageTypes.GET_ALL_TEAMS_REQUEST:
                 ProtoWriter.WriteInt32(43, writer);
                 break;
 
-            case caravan.protobuf.messages.MessageTypes.MT_REQUEST_CAMERAROTATE:
+            case caravan.protobuf.messages.MessageTypes.GET_ALL_TEAMS_RESPONSE:
                 ProtoWriter.WriteInt32(44, writer);
                 break;
 
-            case caravan.protobuf.messages.MessageTypes.MT_REQUEST_TENSORFLOWSENABLE:
+            case caravan.protobuf.messages.MessageTypes.SET_USER_NAME_REQUEST:
                 ProtoWriter.WriteInt32(45, writer);
                 break;
 
-            case caravan.protobuf.messages.MessageTypes.MT_REQUEST_TENSORFLOWSSELECTMODEL:
+            case caravan.protobuf.messages.MessageTypes.SET_USER_NAME_RESPONSE:
                 ProtoWriter.WriteInt32(46, writer);
                 break;
 
-            case caravan.protobuf.messages.MessageTypes.MT_REQUEST_TENSORFLOWSSETTING:
+            case caravan.protobuf.messages.MessageTypes.JOIN_TEAM_REQUEST:
                 ProtoWriter.WriteInt32(47, writer);
                 break;
 
-            case caravan.protobuf.messages.MessageTypes.MT_REQUEST_VUFORIASENABLE:
+            case caravan.protobuf.messages.MessageTypes.JOIN_TEAM_RESPONSE:
                 ProtoWriter.WriteInt32(48, writer);
                 break;
 
-            case caravan.protobuf.messages.MessageTypes.MT_REQUEST_VUFORIASETTING:
+            case caravan.protobuf.messages.MessageTypes.CREATE_TEAM_REQUEST:
                 ProtoWriter.WriteInt32(49, writer);
                 break;
 
-            case caravan.protobuf.messages.MessageTypes.MT_REQUEST_VUFORIATARGETSACTIVATEDESIRED:
+            case caravan.protobuf.messages.MessageTypes.CREATE_TEAM_RESPONSE:
                 ProtoWriter.WriteInt32(50, writer);
                 break;
 
-            case caravan.protobuf.messages.MessageTypes.MT_REQUEST_VUFORIATARGETSACTIVATE:
+            case caravan.protobuf.messages.MessageTypes.SET_TEAM_NAME_REQUEST:
                 ProtoWriter.WriteInt32(51, writer);
                 break;
 
-            case caravan.protobuf.messages.MessageTypes.MT_REQUEST_VUFORIATARGETSACTIVESTART:
+            case caravan.protobuf.messages.MessageTypes.SET_TEAM_NAME_RESPONSE:
                 ProtoWriter.WriteInt32(52, writer);
                 break;
 
-            case caravan.protobuf.messages.MessageTypes.MT_REQUEST_VUFORIATARGETSACTIVESTOP:
+            case caravan.protobuf.messages.MessageTypes.REQUEST_CLIENT_ASSET:
                 ProtoWriter.WriteInt32(53, writer);
                 break;
 
-            case caravan.protobuf.messages.MessageTypes.MT_REQUEST_VUFORIATARGETSPAUSE:
+            case caravan.protobuf.messages.MessageTypes.CLIENT_ASSET_REQUEST_RESULTS:
                 ProtoWriter.WriteInt32(54, writer);
                 break;
 
-            case caravan.protobuf.messages.MessageTypes.MT_REQUEST_VUFORIATARGETSRESTART:
+            case caravan.protobuf.messages.MessageTypes.CLIENT_ASSET:
                 ProtoWriter.WriteInt32(55, writer);
                 break;
 
-            case caravan.protobuf.messages.MessageTypes.MT_REQUEST_PICKRECOLORENABLE:
+            case caravan.protobuf.messages.MessageTypes.GET_CLIENT_ASSETS_REQUEST:
                 ProtoWriter.WriteInt32(56, writer);
                 break;
 
-            case caravan.protobuf.messages.MessageTypes.MT_REQUEST_PICKRECOLORSETTING:
+            case caravan.protobuf.messages.MessageTypes.GET_CLIENT_ASSETS_RESPONSE:
                 ProtoWriter.WriteInt32(57, writer);
                 break;
 
-            case caravan.protobuf.messages.MessageTypes.MT_REQUEST_GPIOWRITEPINVALUE:
+            case caravan.protobuf.messages.MessageTypes.GET_PLAYERS_LEADERBOARD_REQUEST:
                 ProtoWriter.WriteInt32(58, writer);
                 break;
 
-            case caravan.protobuf.messages.MessageTypes.MT_REQUEST_GPIOREADPINVALUE:
+            case caravan.protobuf.messages.MessageTypes.GET_PLAYERS_LEADERBOARD_RESPONSE:
                 ProtoWriter.WriteInt32(59, writer);
                 break;
 
-            case caravan.protobuf.messages.MessageTypes.MT_REQUEST_GPIOCONFIGPINASINPUT:
+            case caravan.protobuf.messages.MessageTypes.GET_TEAM_LEADERBOARD_REQUEST:
                 ProtoWriter.WriteInt32(60, writer);
                 break;
 
-            case caravan.protobuf.messages.MessageTypes.MT_REQUEST_GPIOCONFIGPINASOUTPUT:
+            case caravan.protobuf.messages.MessageTypes.GET_TEAM_LEADERBOARD_RESPONSE:
                 ProtoWriter.WriteInt32(61, writer);
                 break;
 
-            case caravan.protobuf.messages.MessageTypes.MT_REQUEST_GPIOCONFIGPINASPWMOUTPUT:
+            case caravan.protobuf.messages.MessageTypes.BUY_TICKET_MESSAGE:
                 ProtoWriter.WriteInt32(62, writer);
                 break;
 
-            case caravan.protobuf.messages.MessageTypes.MT_REQUEST_GPIOCONFIGPINASSERVOOUTPUT:
+            case caravan.protobuf.messages.MessageTypes.BUY_TEAM_MESSAGE:
                 ProtoWriter.WriteInt32(63, writer);
                 break;
 
-            case caravan.protobuf.messages.MessageTypes.MT_REQUEST_GPIOCONFIGPINASANALOGINPUT:
+            case caravan.protobuf.messages.MessageTypes.GET_INVENTORY_MESSAGE:
                 ProtoWriter.WriteInt32(64, writer);
                 break;
 
-            case caravan.protobuf.messages.MessageTypes.MT_REQUEST_GPIOCONFIGPINASDIGITALINPUT:
+            case caravan.protobuf.messages.MessageTypes.GET_INVENTORY_RESPONSE:
                 ProtoWriter.WriteInt32(65, writer);
                 break;
 
-            case caravan.protobuf.messages.MessageTypes.MT_REQUEST_GAMEPADENABLE:
+            case caravan.protobuf.messages.MessageTypes.CONSUME_INVENTORY_ITEM_MESSAGE:
                 ProtoWriter.WriteInt32(66, writer);
                 break;
 
-            case caravan.protobuf.messages.MessageTypes.MT_REQUEST_GAMEPADSTATE:
+            case caravan.protobuf.messages.MessageTypes.CONSUME_INVENTORY_ITEM_RESPONSE:
                 ProtoWriter.WriteInt32(67, writer);
                 break;
 
-            case caravan.protobuf.messages.MessageTypes.MT_REQUEST_TELEMETRYKEY:
+            case caravan.protobuf.messages.MessageTypes.STORE_SUBSCRIPTION_MESSAGE:
                 ProtoWriter.WriteInt32(68, writer);
                 break;
 
-            case caravan.protobuf.messages.MessageTypes.MT_REQUEST_TELEMETRYRESET:
+            case caravan.protobuf.messages.MessageTypes.STORE_SUBSCRIPTION_RESPONSE:
                 ProtoWriter.WriteInt32(69, writer);
                 break;
 
-            case caravan.protobuf.messages.MessageTypes.MT_REQUEST_TELEMETRYADD:
+            case caravan.protobuf.messages.MessageTypes.SET_NATIVE_CURRENCY_MESSAGE:
                 ProtoWriter.WriteInt32(70, writer);
                 break;
 
-            case caravan.protobuf.messages.MessageTypes.MT_REQUEST_TELEMETRYSET:
+            case caravan.protobuf.messages.MessageTypes.SET_NATIVE_CURRENCY_RESPONSE:
                 ProtoWriter.WriteInt32(71, writer);
                 break;
 
-            case caravan.protobuf.messages.MessageTypes.MT_REQUEST_TELEMETRYSENDLINE:
+            case caravan.protobuf.messages.MessageTypes.GET_TEAM_BALANCE_MESSAGE:
                 ProtoWriter.WriteInt32(72, writer);
                 break;
 
-            case caravan.protobuf.messages.MessageTypes.MT_REQUEST_TELEMETRYERROR:
+            case caravan.protobuf.messages.MessageTypes.GET_TEAM_BALANCE_RESPONSE:
                 ProtoWriter.WriteInt32(73, writer);
                 break;
 
-            case caravan.protobuf.messages.MessageTypes.MT_REQUEST_TELEMETRYTIMERRESET:
+            case caravan.protobuf.messages.MessageTypes.STORE_PLAYER_PROGRESS_MESSAGE:
                 ProtoWriter.WriteInt32(74, writer);
                 break;
 
-            case caravan.protobuf.messages.MessageTypes.MT_REQUEST_TELEMETRYTIMERGETMS:
+            case caravan.protobuf.messages.MessageTypes.STORE_PLAYER_PROGRESS_RESPONSE:
                 ProtoWriter.WriteInt32(75, writer);
                 break;
 
-            case caravan.protobuf.messages.MessageTypes.MT_REQUEST_TELEMETRYUPDATE:
+            case caravan.protobuf.messages.MessageTypes.RESTORE_PLAYER_PROGRESS_MESSAGE:
                 ProtoWriter.WriteInt32(76, writer);
                 break;
 
-            case caravan.protobuf.messages.MessageTypes.MT_REQUEST_UTILTHREADREGISTER:
+            case caravan.protobuf.messages.MessageTypes.RESTORE_PLAYER_PROGRESS_RESPONSE:
                 ProtoWriter.WriteInt32(77, writer);
                 break;
 
-            case caravan.protobuf.messages.MessageTypes.MT_REQUEST_UTILWAIT:
+            case caravan.protobuf.messages.MessageTypes.OPEN_CACHE_MESSAGE:
                 ProtoWriter.WriteInt32(78, writer);
                 break;
 
-            case caravan.protobuf.messages.MessageTypes.MT_REQUEST_UTILPAUSEMILS:
+            case caravan.protobuf.messages.MessageTypes.OPEN_CACHE_MESSAGE_RESPONSE:
                 ProtoWriter.WriteInt32(79, writer);
                 break;
 
-            case caravan.protobuf.messages.MessageTypes.MT_REQUEST_UTILAPPUTILITYEXIT:
+            case caravan.protobuf.messages.MessageTypes.FEEDBACK_MESSAGE:
                 ProtoWriter.WriteInt32(80, writer);
                 break;
 
-            case caravan.protobuf.messages.MessageTypes.MT_REQUEST_UTILTOASTSHOW:
+            case caravan.protobuf.messages.MessageTypes.GET_EVENTS_REQUEST:
                 ProtoWriter.WriteInt32(81, writer);
                 break;
 
-            case caravan.protobuf.messages.MessageTypes.MT_REQUEST_UTILTIMEGETMILLISECONDS:
+            case caravan.protobuf.messages.MessageTypes.GET_EVENTS_RESPONSE:
                 ProtoWriter.WriteInt32(82, writer);
                 break;
 
-            case caravan.protobuf.messages.MessageTypes.MT_REQUEST_UTILSTACKTRACE:
+            case caravan.protobuf.messages.MessageTypes.REWARD_INFORMATION:
                 ProtoWriter.WriteInt32(83, writer);
                 break;
 
-            case caravan.protobuf.messages.MessageTypes.MT_REQUEST_VUFORIASETCAMERAMODE:
+            case caravan.protobuf.messages.MessageTypes.REMOVE_USER_ACCOUNT_MESSAGE:
                 ProtoWriter.WriteInt32(84, writer);
                 break;
 
-            case caravan.protobuf.messages.MessageTypes.MT_REQUEST_VUFORIASETCLIPPINGMODE:
+            case caravan.protobuf.messages.MessageTypes.REMOVE_USER_ACCOUNT_RESPONSE:
                 ProtoWriter.WriteInt32(85, writer);
                 break;
 
-            case caravan.protobuf.messages.MessageTypes.MT_REQUEST_VUFORIAENABLECAMERAMONITORING:
+            case caravan.protobuf.messages.MessageTypes.SET_ACCOUNT_LANGUAGE_MESSAGE:
                 ProtoWriter.WriteInt32(86, writer);
                 break;
 
-            case caravan.protobuf.messages.MessageTypes.MT_REQUEST_VUFORIADISABLECAMERAMONITORING:
+            case caravan.protobuf.messages.MessageTypes.SET_ACCOUNT_LANGUAGE_RESPONSE:
                 ProtoWriter.WriteInt32(87, writer);
                 break;
 
-            case caravan.protobuf.messages.MessageTypes.MT_REQUEST_VUFORIACONFIGUREATTACAMEARACOLLEVATION:
+            case caravan.protobuf.messages.MessageTypes.FB_LEADERBOARD_REQUEST:
                 ProtoWriter.WriteInt32(88, writer);
                 break;
 
-            case caravan.protobuf.messages.MessageTypes.MT_RESPONSE_VUFORIACONFIGUREATTACAMEARACOLLEVATION:
+            case caravan.protobuf.messages.MessageTypes.HEARTBEAT_MESSAGE:
                 ProtoWriter.WriteInt32(91, writer);
                 break;
 
-            case caravan.protobuf.messages.MessageTypes.MT_NETWORK_IDENTIFY:
+            case caravan.protobuf.messages.MessageTypes.CURRENCY_TRANSFORMATION_FAILED_MESSAGE:
                 ProtoWriter.WriteInt32(92, writer);
                 break;
 
@@ -405,56 +405,56 @@ public sealed partial class BackendSerializer : TypeModel
         }
 
         caravan.protobuf.messages.ResultCodes resultCode = message.resultCode;
-        if (resultCode != caravan.protobuf.messages.ResultCodes.RC_SUCCESS)
+        if (resultCode != caravan.protobuf.messages.ResultCodes.OK)
         {
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             switch (resultCode)
             {
-                case caravan.protobuf.messages.ResultCodes.RC_SUCCESS:
+                case caravan.protobuf.messages.ResultCodes.OK:
                     ProtoWriter.WriteInt32(0, writer);
                     break;
 
-                case caravan.protobuf.messages.ResultCodes.RC_ERROR_NETWORK:
+                case caravan.protobuf.messages.ResultCodes.INVALID_USER_ID:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
 
                 case caravan.protobuf.messages
-                  .ResultCodes.RC_ERROR_NETWORK_TIMEOUT:
+                  .ResultCodes.INVALID_API_KEY:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
 
                 case caravan.protobuf.messages
-                  .ResultCodes.RC_ERROR_NOT_IMPLEMENTED:
+                  .ResultCodes.ACCOUNT_BANNED:
                     ProtoWriter.WriteInt32(3, writer);
                     break;
 
                 case caravan.protobuf.messages
-                  .ResultCodes.RC_ERROR_UNKNOWN_FAILURE:
+                  .ResultCodes.INVALID_PARAMETERS:
                     ProtoWriter.WriteInt32(4, writer);
                     break;
 
                 case caravan.protobuf.messages.ResultCodes
-                  .RC_ERROR_FAILED_TO_START:
+                  .INVALID_FB_TOKEN:
                     ProtoWriter.WriteInt32(5, writer);
                     break;
 
                 case caravan.protobuf.messages
-                  .ResultCodes.RC_ERROR_FAILED_TO_STOP:
+                  .ResultCodes.LOCKED:
                     ProtoWriter.WriteInt32(6, writer);
                     break;
 
                 case caravan.protobuf.messages.ResultCodes
-                  .RC_ERROR_AVAILABILITY_CAMERA:
+                  .RESERVED:
                     ProtoWriter.WriteInt32(7, writer);
                     break;
 
                 case caravan.protobuf.messages.ResultCodes
-                  .RC_ERROR_AVAILABILITY_TRACKING:
+                  .ACCOUNT_BANNED_PERMANENTLY:
                     ProtoWriter.WriteInt32(8, writer);
                     break;
 
                 case caravan.protobuf.messages.ResultCodes
-                  .RC_ERROR_AVAILABILITY_OVERLAY:
+                  .RESERVED2:
                     ProtoWriter.WriteInt32(9, writer);
                     break;
 

@@ -90,31 +90,31 @@ public sealed partial class BackendSerializer : TypeModel {
                 case caravan.protobuf.messages.ResultCodes.OK:
                     ProtoWriter.WriteInt32((int)0, dest);
                     break;
-                case caravan.protobuf.messages.ResultCodes.InvalidParameters:
+                case caravan.protobuf.messages.ResultCodes.INVALID_USER_ID:
                     ProtoWriter.WriteInt32((int)1, dest);
                     break;
-                case caravan.protobuf.messages.ResultCodes.InvalidSession:
+                case caravan.protobuf.messages.ResultCodes.INVALID_API_KEY:
                     ProtoWriter.WriteInt32((int)2, dest);
                     break;
-                case caravan.protobuf.messages.ResultCodes.InvalidCredentials:
+                case caravan.protobuf.messages.ResultCodes.ACCOUNT_BANNED:
                     ProtoWriter.WriteInt32((int)3, dest);
                     break;
-                case caravan.protobuf.messages.ResultCodes.InvalidVersion:
+                case caravan.protobuf.messages.ResultCodes.INVALID_PARAMETERS:
                     ProtoWriter.WriteInt32((int)4, dest);
                     break;
-                case caravan.protobuf.messages.ResultCodes.SessionExists:
+                case caravan.protobuf.messages.ResultCodes.INVALID_FB_TOKEN:
                     ProtoWriter.WriteInt32((int)5, dest);
                     break;
-                case caravan.protobuf.messages.ResultCodes.UsernameExists:
+                case caravan.protobuf.messages.ResultCodes.LOCKED:
                     ProtoWriter.WriteInt32((int)6, dest);
                     break;
-                case caravan.protobuf.messages.ResultCodes.BadSignature:
+                case caravan.protobuf.messages.ResultCodes.RESERVED:
                     ProtoWriter.WriteInt32((int)7, dest);
                     break;
-                case caravan.protobuf.messages.ResultCodes.GoogleAccountDeprecated:
+                case caravan.protobuf.messages.ResultCodes.ACCOUNT_BANNED_PERMANENTLY:
                     ProtoWriter.WriteInt32((int)8, dest);
                     break;
-                case caravan.protobuf.messages.ResultCodes.LockHeartError:
+                case caravan.protobuf.messages.ResultCodes.RESERVED2:
                     ProtoWriter.WriteInt32((int)9, dest);
                     break;
                 default:
@@ -184,15 +184,15 @@ public sealed partial class BackendSerializer : TypeModel {
                     switch (raw)
                     {
                         case 0: val = caravan.protobuf.messages.ResultCodes.OK; break;
-                        case 1: val = caravan.protobuf.messages.ResultCodes.InvalidParameters; break;
-                        case 2: val = caravan.protobuf.messages.ResultCodes.InvalidSession; break;
-                        case 3: val = caravan.protobuf.messages.ResultCodes.InvalidCredentials; break;
-                        case 4: val = caravan.protobuf.messages.ResultCodes.InvalidVersion; break;
-                        case 5: val = caravan.protobuf.messages.ResultCodes.SessionExists; break;
-                        case 6: val = caravan.protobuf.messages.ResultCodes.UsernameExists; break;
-                        case 7: val = caravan.protobuf.messages.ResultCodes.BadSignature; break;
-                        case 8: val = caravan.protobuf.messages.ResultCodes.GoogleAccountDeprecated; break;
-                        case 9: val = caravan.protobuf.messages.ResultCodes.LockHeartError; break;
+                        case 1: val = caravan.protobuf.messages.ResultCodes.INVALID_USER_ID; break;
+                        case 2: val = caravan.protobuf.messages.ResultCodes.INVALID_API_KEY; break;
+                        case 3: val = caravan.protobuf.messages.ResultCodes.ACCOUNT_BANNED; break;
+                        case 4: val = caravan.protobuf.messages.ResultCodes.INVALID_PARAMETERS; break;
+                        case 5: val = caravan.protobuf.messages.ResultCodes.INVALID_FB_TOKEN; break;
+                        case 6: val = caravan.protobuf.messages.ResultCodes.LOCKED; break;
+                        case 7: val = caravan.protobuf.messages.ResultCodes.RESERVED; break;
+                        case 8: val = caravan.protobuf.messages.ResultCodes.ACCOUNT_BANNED_PERMANENTLY; break;
+                        case 9: val = caravan.protobuf.messages.ResultCodes.RESERVED2; break;
                         default:
                             // Assigned before the throw only so the compiler sees val definitely
                             // assigned. ThrowEnumException does not return.
@@ -248,31 +248,31 @@ public sealed partial class BackendSerializer : TypeModel {
                 case caravan.protobuf.messages.ResultCodes.OK:
                     ProtoWriter.WriteInt32((int)0, dest);
                     break;
-                case caravan.protobuf.messages.ResultCodes.InvalidParameters:
+                case caravan.protobuf.messages.ResultCodes.INVALID_USER_ID:
                     ProtoWriter.WriteInt32((int)1, dest);
                     break;
-                case caravan.protobuf.messages.ResultCodes.InvalidSession:
+                case caravan.protobuf.messages.ResultCodes.INVALID_API_KEY:
                     ProtoWriter.WriteInt32((int)2, dest);
                     break;
-                case caravan.protobuf.messages.ResultCodes.InvalidCredentials:
+                case caravan.protobuf.messages.ResultCodes.ACCOUNT_BANNED:
                     ProtoWriter.WriteInt32((int)3, dest);
                     break;
-                case caravan.protobuf.messages.ResultCodes.InvalidVersion:
+                case caravan.protobuf.messages.ResultCodes.INVALID_PARAMETERS:
                     ProtoWriter.WriteInt32((int)4, dest);
                     break;
-                case caravan.protobuf.messages.ResultCodes.SessionExists:
+                case caravan.protobuf.messages.ResultCodes.INVALID_FB_TOKEN:
                     ProtoWriter.WriteInt32((int)5, dest);
                     break;
-                case caravan.protobuf.messages.ResultCodes.UsernameExists:
+                case caravan.protobuf.messages.ResultCodes.LOCKED:
                     ProtoWriter.WriteInt32((int)6, dest);
                     break;
-                case caravan.protobuf.messages.ResultCodes.BadSignature:
+                case caravan.protobuf.messages.ResultCodes.RESERVED:
                     ProtoWriter.WriteInt32((int)7, dest);
                     break;
-                case caravan.protobuf.messages.ResultCodes.GoogleAccountDeprecated:
+                case caravan.protobuf.messages.ResultCodes.ACCOUNT_BANNED_PERMANENTLY:
                     ProtoWriter.WriteInt32((int)8, dest);
                     break;
-                case caravan.protobuf.messages.ResultCodes.LockHeartError:
+                case caravan.protobuf.messages.ResultCodes.RESERVED2:
                     ProtoWriter.WriteInt32((int)9, dest);
                     break;
                 default:
@@ -295,15 +295,15 @@ public sealed partial class BackendSerializer : TypeModel {
         switch (raw)
         {
             case 0: oneof = caravan.protobuf.messages.ResultCodes.OK; break;
-            case 1: oneof = caravan.protobuf.messages.ResultCodes.InvalidParameters; break;
-            case 2: oneof = caravan.protobuf.messages.ResultCodes.InvalidSession; break;
-            case 3: oneof = caravan.protobuf.messages.ResultCodes.InvalidCredentials; break;
-            case 4: oneof = caravan.protobuf.messages.ResultCodes.InvalidVersion; break;
-            case 5: oneof = caravan.protobuf.messages.ResultCodes.SessionExists; break;
-            case 6: oneof = caravan.protobuf.messages.ResultCodes.UsernameExists; break;
-            case 7: oneof = caravan.protobuf.messages.ResultCodes.BadSignature; break;
-            case 8: oneof = caravan.protobuf.messages.ResultCodes.GoogleAccountDeprecated; break;
-            case 9: oneof = caravan.protobuf.messages.ResultCodes.LockHeartError; break;
+            case 1: oneof = caravan.protobuf.messages.ResultCodes.INVALID_USER_ID; break;
+            case 2: oneof = caravan.protobuf.messages.ResultCodes.INVALID_API_KEY; break;
+            case 3: oneof = caravan.protobuf.messages.ResultCodes.ACCOUNT_BANNED; break;
+            case 4: oneof = caravan.protobuf.messages.ResultCodes.INVALID_PARAMETERS; break;
+            case 5: oneof = caravan.protobuf.messages.ResultCodes.INVALID_FB_TOKEN; break;
+            case 6: oneof = caravan.protobuf.messages.ResultCodes.LOCKED; break;
+            case 7: oneof = caravan.protobuf.messages.ResultCodes.RESERVED; break;
+            case 8: oneof = caravan.protobuf.messages.ResultCodes.ACCOUNT_BANNED_PERMANENTLY; break;
+            case 9: oneof = caravan.protobuf.messages.ResultCodes.RESERVED2; break;
             default:
                 source.ThrowEnumException(typeof(caravan.protobuf.messages.ResultCodes), raw);
                 break;

@@ -82,17 +82,12 @@ namespace caravan.protobuf.messages
         public ClLeaderboard leaderboard { get; set; }
     }
 
-    // ClJoinResponseMessage reads OK to WAITING and writes the CJ_* names, at the same values.
     public enum ClJoinStatusType
     {
         OK = 0,
         FULL = 1,
         TIMEOFF = 2,
-        WAITING = 3,
-        CJ_SUCCESS = 0,
-        CJ_ERROR_INVALID_CLIENT_ID = 1,
-        CJ_ERROR_MISSING_CLIENT_ID = 2,
-        CJ_ERROR_CLIENT_ID_ALREADY_IN_USE = 3
+        WAITING = 3
     }
 
     public class ClLeaderboard : Extensible
@@ -393,8 +388,7 @@ namespace caravan.protobuf.messages
         public int result { get; set; }
     }
 
-    // Wire values 0 to 88, 91 and 92; there is no 89 or 90. The MT_* names that the GenericMessage
-    // writer uses stand for the same values.
+    // Wire values 0 to 88, 91 and 92; there is no 89 or 90.
     public enum MessageTypes
     {
         ILLEGAL = 0,
@@ -487,98 +481,7 @@ namespace caravan.protobuf.messages
         SET_ACCOUNT_LANGUAGE_RESPONSE = 87,
         FB_LEADERBOARD_REQUEST = 88,
         HEARTBEAT_MESSAGE = 91,
-        CURRENCY_TRANSFORMATION_FAILED_MESSAGE = 92,
-        MT_REQUEST_START = 0,
-        MT_REQUEST_STOP = 1,
-        MT_REQUEST_TELEMETRY = 2,
-        MT_REQUEST_TELEMETRYDATA = 3,
-        MT_REQUEST_ARMROBOT = 4,
-        MT_REQUEST_TUNEMOTORS = 5,
-        MT_REQUEST_SETVELOCITYPIDCONSTANTS = 6,
-        MT_REQUEST_INTERNALSENSOR = 7,
-        MT_REQUEST_PERIPHERIAL = 8,
-        MT_REQUEST_AUDIONS = 9,
-        MT_REQUEST_DIFFDRIVE = 10,
-        MT_REQUEST_MECADRIVE = 11,
-        MT_REQUEST_TANKDRIVE = 12,
-        MT_REQUEST_X4DRIVE = 13,
-        MT_REQUEST_X6DRIVE = 14,
-        MT_REQUEST_X8DRIVE = 15,
-        MT_REQUEST_DRIVESTOP = 16,
-        MT_REQUEST_DRIVERPM = 17,
-        MT_REQUEST_CONFIGUREMOTORS = 18,
-        MT_REQUEST_CALIBRATEMOTORS = 19,
-        MT_REQUEST_CONFIGUREMOTORSPID = 20,
-        MT_REQUEST_BRAKEMOTOR = 21,
-        MT_REQUEST_FLOATMOTOR = 22,
-        MT_REQUEST_POSITIONTMOTOR = 23,
-        MT_REQUEST_DRIVEMOTORATPWR = 24,
-        MT_REQUEST_DRIVEMOTORATPID = 25,
-        MT_REQUEST_WATCHDOGKILL = 26,
-        MT_REQUEST_WATCHDOGRESTART = 27,
-        MT_REQUEST_ARMROBOTPARKED = 28,
-        MT_REQUEST_TOTALCAMERACOUNT = 29,
-        MT_REQUEST_CAMERAAVAILABLE = 30,
-        MT_REQUEST_CAMERATRACKINGAVAILABLE = 31,
-        MT_REQUEST_CAMERAOVERLAY = 32,
-        MT_REQUEST_CAMERAOVERLAYAVAILABLE = 33,
-        MT_REQUEST_CAMERAOVERLAYCLEAR = 34,
-        MT_REQUEST_CAMERAOVERLAYIMSHOW = 35,
-        MT_REQUEST_CAMERAOVERLAYLINE = 36,
-        MT_REQUEST_CAMERAOVERLAYRECTANGLE = 37,
-        MT_REQUEST_CAMERAOVERLAYTEXT = 38,
-        MT_REQUEST_CAMERAOVERLAYCIRCLE = 39,
-        MT_REQUEST_CAMERAOVERLAYTIMER = 40,
-        MT_REQUEST_CAMERALIST = 41,
-        MT_REQUEST_CAMERASELECT = 42,
-        MT_REQUEST_CAMERASIZE = 43,
-        MT_REQUEST_CAMERAROTATE = 44,
-        MT_REQUEST_TENSORFLOWSENABLE = 45,
-        MT_REQUEST_TENSORFLOWSSELECTMODEL = 46,
-        MT_REQUEST_TENSORFLOWSSETTING = 47,
-        MT_REQUEST_VUFORIASENABLE = 48,
-        MT_REQUEST_VUFORIASETTING = 49,
-        MT_REQUEST_VUFORIATARGETSACTIVATEDESIRED = 50,
-        MT_REQUEST_VUFORIATARGETSACTIVATE = 51,
-        MT_REQUEST_VUFORIATARGETSACTIVESTART = 52,
-        MT_REQUEST_VUFORIATARGETSACTIVESTOP = 53,
-        MT_REQUEST_VUFORIATARGETSPAUSE = 54,
-        MT_REQUEST_VUFORIATARGETSRESTART = 55,
-        MT_REQUEST_PICKRECOLORENABLE = 56,
-        MT_REQUEST_PICKRECOLORSETTING = 57,
-        MT_REQUEST_GPIOWRITEPINVALUE = 58,
-        MT_REQUEST_GPIOREADPINVALUE = 59,
-        MT_REQUEST_GPIOCONFIGPINASINPUT = 60,
-        MT_REQUEST_GPIOCONFIGPINASOUTPUT = 61,
-        MT_REQUEST_GPIOCONFIGPINASPWMOUTPUT = 62,
-        MT_REQUEST_GPIOCONFIGPINASSERVOOUTPUT = 63,
-        MT_REQUEST_GPIOCONFIGPINASANALOGINPUT = 64,
-        MT_REQUEST_GPIOCONFIGPINASDIGITALINPUT = 65,
-        MT_REQUEST_GAMEPADENABLE = 66,
-        MT_REQUEST_GAMEPADSTATE = 67,
-        MT_REQUEST_TELEMETRYKEY = 68,
-        MT_REQUEST_TELEMETRYRESET = 69,
-        MT_REQUEST_TELEMETRYADD = 70,
-        MT_REQUEST_TELEMETRYSET = 71,
-        MT_REQUEST_TELEMETRYSENDLINE = 72,
-        MT_REQUEST_TELEMETRYERROR = 73,
-        MT_REQUEST_TELEMETRYTIMERRESET = 74,
-        MT_REQUEST_TELEMETRYTIMERGETMS = 75,
-        MT_REQUEST_TELEMETRYUPDATE = 76,
-        MT_REQUEST_UTILTHREADREGISTER = 77,
-        MT_REQUEST_UTILWAIT = 78,
-        MT_REQUEST_UTILPAUSEMILS = 79,
-        MT_REQUEST_UTILAPPUTILITYEXIT = 80,
-        MT_REQUEST_UTILTOASTSHOW = 81,
-        MT_REQUEST_UTILTIMEGETMILLISECONDS = 82,
-        MT_REQUEST_UTILSTACKTRACE = 83,
-        MT_REQUEST_VUFORIASETCAMERAMODE = 84,
-        MT_REQUEST_VUFORIASETCLIPPINGMODE = 85,
-        MT_REQUEST_VUFORIAENABLECAMERAMONITORING = 86,
-        MT_REQUEST_VUFORIADISABLECAMERAMONITORING = 87,
-        MT_REQUEST_VUFORIACONFIGUREATTACAMEARACOLLEVATION = 88,
-        MT_RESPONSE_VUFORIACONFIGUREATTACAMEARACOLLEVATION = 91,
-        MT_NETWORK_IDENTIFY = 92
+        CURRENCY_TRANSFORMATION_FAILED_MESSAGE = 92
     }
 
     public class PingResponseMessage : Extensible
@@ -658,8 +561,7 @@ namespace caravan.protobuf.messages
         public string lastDeviceId { get; set; }
     }
 
-    // Wire values 0 to 9. GenericMessage reads the first names, Response reads and writes the
-    // second, and GenericMessage writes the RC_* names, each at the same value.
+    // Wire values 0 to 9.
     public enum ResultCodes
     {
         OK = 0,
@@ -671,26 +573,7 @@ namespace caravan.protobuf.messages
         LOCKED = 6,
         RESERVED = 7,
         ACCOUNT_BANNED_PERMANENTLY = 8,
-        RESERVED2 = 9,
-        InvalidParameters = 1,
-        InvalidSession = 2,
-        InvalidCredentials = 3,
-        InvalidVersion = 4,
-        SessionExists = 5,
-        UsernameExists = 6,
-        BadSignature = 7,
-        GoogleAccountDeprecated = 8,
-        LockHeartError = 9,
-        RC_SUCCESS = 0,
-        RC_ERROR_NETWORK = 1,
-        RC_ERROR_NETWORK_TIMEOUT = 2,
-        RC_ERROR_NOT_IMPLEMENTED = 3,
-        RC_ERROR_UNKNOWN_FAILURE = 4,
-        RC_ERROR_FAILED_TO_START = 5,
-        RC_ERROR_FAILED_TO_STOP = 6,
-        RC_ERROR_AVAILABILITY_CAMERA = 7,
-        RC_ERROR_AVAILABILITY_TRACKING = 8,
-        RC_ERROR_AVAILABILITY_OVERLAY = 9
+        RESERVED2 = 9
     }
 
     public class SendLogFileMessage : Extensible

@@ -23,7 +23,7 @@ public class JobTests
         Assert.Equal(MessageTypes.LOGIN_REQUEST, back.messages[0].type);
         Assert.Equivalent(login, Wire.Read<LoginMessage>(back.messages[0].data), strict: true);
 
-        var response = new Response { resultCode = ResultCodes.SessionExists, syncId = 8, lastDeviceId = "last" };
+        var response = new Response { resultCode = ResultCodes.INVALID_FB_TOKEN, syncId = 8, lastDeviceId = "last" };
         response.messages.Add(new GenericMessage { type = MessageTypes.CURRENCY_TRANSFORMATION_FAILED_MESSAGE, id = 3, data = new byte[] { 1, 2 } });
         response.messages.Add(new GenericMessage { type = MessageTypes.HEARTBEAT_MESSAGE, id = 4 });
         Wire.AssertRoundTrips(response);

@@ -59,7 +59,7 @@ public class RuleTests
     [Fact]
     public void EnumsWrittenAloneReadBack()
     {
-        foreach (var value in new object[] { ClJoinStatusType.WAITING, ClStatusType.FULL, MessageTypes.HEARTBEAT_MESSAGE, ResultCodes.LockHeartError })
+        foreach (var value in new object[] { ClJoinStatusType.WAITING, ClStatusType.FULL, MessageTypes.HEARTBEAT_MESSAGE, ResultCodes.RESERVED2 })
         {
             Assert.Equal(value, Wire.Read(Wire.Write(value), value.GetType()));
         }
