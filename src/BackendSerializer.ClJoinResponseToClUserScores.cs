@@ -43,7 +43,7 @@ public sealed partial class BackendSerializer : TypeModel
                     // instead of replacing it. Later scalar values overwrite earlier ones.
                     caravan.protobuf.messages.ClLeaderboard newVal = Read(oldVal, source);
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
-                    if ((object)newVal != null) 
+                    if (newVal != null) 
                     {
                         obj.leaderboard = newVal;
                     }
@@ -111,7 +111,7 @@ public sealed partial class BackendSerializer : TypeModel
     {
         // Only the exact type is accepted, and any subclass throws. This layout writes only the
         // fields declared on this type.
-        if ((object)obj.GetType() != (object)typeof(caravan.protobuf.messages.ClLeaderboard))
+        if (obj.GetType() != typeof(caravan.protobuf.messages.ClLeaderboard))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.ClLeaderboard), obj.GetType());
         {int val = obj.groupId;
         // groupId is written even when zero. A negative int32 costs ten bytes as a varint; for
@@ -122,7 +122,7 @@ public sealed partial class BackendSerializer : TypeModel
         {
             // The cast requires members to be a List. Each element becomes its own length-prefixed
             // field 2, in list order, and a null list writes nothing.
-            foreach (caravan.protobuf.messages.ClMember item in (List<caravan.protobuf.messages.ClMember>)obj.members)
+            foreach (caravan.protobuf.messages.ClMember item in obj.members)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
@@ -181,7 +181,7 @@ public sealed partial class BackendSerializer : TypeModel
 
     private static void Write(caravan.protobuf.messages.ClMember obj, ProtoBuf.ProtoWriter dest)
     {
-        if ((object)obj.GetType() != (object)typeof(caravan.protobuf.messages.ClMember))
+        if (obj.GetType() != typeof(caravan.protobuf.messages.ClMember))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.ClMember), obj.GetType());
         {string val = obj.id;
             // id and nickname are skipped only when null, so an empty string is still written.
@@ -256,7 +256,7 @@ public sealed partial class BackendSerializer : TypeModel
 
     private static void Write(caravan.protobuf.messages.ClStatusMessage obj, ProtoBuf.ProtoWriter dest)
     {
-        if ((object)obj.GetType() != (object)typeof(caravan.protobuf.messages.ClStatusMessage))
+        if (obj.GetType() != typeof(caravan.protobuf.messages.ClStatusMessage))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.ClStatusMessage), obj.GetType());
         {int val = obj.maxLevel;
         // maxLevel always goes out, while groupId below is dropped when zero.
@@ -295,7 +295,7 @@ public sealed partial class BackendSerializer : TypeModel
 
     private static void Write(caravan.protobuf.messages.ClStatusResponseMessage obj, ProtoBuf.ProtoWriter dest)
     {
-        if ((object)obj.GetType() != (object)typeof(caravan.protobuf.messages.ClStatusResponseMessage))
+        if (obj.GetType() != typeof(caravan.protobuf.messages.ClStatusResponseMessage))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.ClStatusResponseMessage), obj.GetType());
         {caravan.protobuf.messages.ClStatusType val = obj.status;
         // The status is always written, including OK, which encodes as 0. Zero ints in this
@@ -341,13 +341,13 @@ public sealed partial class BackendSerializer : TypeModel
         {string val = obj.levels;
             // Both null and empty skip the field, so an empty string does not come back as empty.
             // The reader leaves the property at the value the object was built with.
-            if(val != null && val != (string)"")
+            if(val != null && val != "")
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, dest);
                 ProtoBuf.ProtoWriter.WriteString(val, dest);
             }}
         {string val = obj.rewards;
-            if(val != null && val != (string)"")
+            if(val != null && val != "")
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, dest);
                 ProtoBuf.ProtoWriter.WriteString(val, dest);
@@ -392,7 +392,7 @@ public sealed partial class BackendSerializer : TypeModel
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                     caravan.protobuf.messages.ClLeaderboard newVal = Read(oldVal, source);
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
-                    if ((object)newVal != null) 
+                    if (newVal != null) 
                     {
                         obj.leaderboard = newVal;
                     }
@@ -468,7 +468,7 @@ public sealed partial class BackendSerializer : TypeModel
 
     private static void Write(caravan.protobuf.messages.ClSyncLevelMessage obj, ProtoBuf.ProtoWriter dest)
     {
-        if ((object)obj.GetType() != (object)typeof(caravan.protobuf.messages.ClSyncLevelMessage))
+        if (obj.GetType() != typeof(caravan.protobuf.messages.ClSyncLevelMessage))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.ClSyncLevelMessage), obj.GetType());
         {int val = obj.index;
         // index, levelId and ClId are always written, zero included. Only star is skipped at zero.
@@ -521,7 +521,7 @@ public sealed partial class BackendSerializer : TypeModel
 
     private static void Write(caravan.protobuf.messages.ClSyncLevelResponseMessage obj, ProtoBuf.ProtoWriter dest)
     {
-        if ((object)obj.GetType() != (object)typeof(caravan.protobuf.messages.ClSyncLevelResponseMessage))
+        if (obj.GetType() != typeof(caravan.protobuf.messages.ClSyncLevelResponseMessage))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.ClSyncLevelResponseMessage), obj.GetType());
         {caravan.protobuf.messages.ClLeaderboard val = obj.leaderboard;
             // A null leaderboard leaves field 1 out entirely, and the reader then leaves
@@ -549,7 +549,7 @@ public sealed partial class BackendSerializer : TypeModel
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                     caravan.protobuf.messages.ClLeaderboard newVal = Read(oldVal, source);
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
-                    if ((object)newVal != null) 
+                    if (newVal != null) 
                     {
                         obj.leaderboard = newVal;
                     }
@@ -567,13 +567,13 @@ public sealed partial class BackendSerializer : TypeModel
 
     private static void Write(caravan.protobuf.messages.ClUserScoresMessage obj, ProtoBuf.ProtoWriter dest)
     {
-        if ((object)obj.GetType() != (object)typeof(caravan.protobuf.messages.ClUserScoresMessage))
+        if (obj.GetType() != typeof(caravan.protobuf.messages.ClUserScoresMessage))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.ClUserScoresMessage), obj.GetType());
         if (obj.idList != null)
         {
             // Each id is written as its own field 1 varint, not as one packed block. A null or
             // empty list writes no field 1 at all.
-            foreach (long item in (List<long>)obj.idList)
+            foreach (long item in obj.idList)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt64(item, dest);

@@ -30,7 +30,7 @@ public sealed partial class BackendSerializer
                     // reference tracking sees the same object the fields are written into.
                     ProtoReader.NoteObject(obj, reader);
                 }
-                reader.AppendExtensionData((IExtensible)obj);
+                reader.AppendExtensionData(obj);
             }
             else
             {
@@ -132,7 +132,7 @@ public sealed partial class BackendSerializer
         }
         // Unknown fields captured on read are written back after the known ones, which preserves
         // them across a round trip.
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
@@ -151,7 +151,7 @@ public sealed partial class BackendSerializer
                     obj = new caravan.protobuf.messages.ClUserScoresResponseMessage();
                     ProtoReader.NoteObject(obj, reader);
                 }
-                reader.AppendExtensionData((IExtensible)obj);
+                reader.AppendExtensionData(obj);
             }
             else
             {
@@ -210,7 +210,7 @@ public sealed partial class BackendSerializer
         long userId = obj.userId;
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt64(userId, writer);
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
@@ -235,7 +235,7 @@ public sealed partial class BackendSerializer
                         obj = new caravan.protobuf.messages.ConsentAddMessage();
                         ProtoReader.NoteObject(obj, reader);
                     }
-                    reader.AppendExtensionData((IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                 }
                 else
                 {
@@ -283,7 +283,7 @@ public sealed partial class BackendSerializer
         long userId = obj.userId;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt64(userId, writer);
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
@@ -304,7 +304,7 @@ public sealed partial class BackendSerializer
                     obj = new caravan.protobuf.messages.ConsentAddResponseMessage();
                     ProtoReader.NoteObject(obj, reader);
                 }
-                reader.AppendExtensionData((IExtensible)obj);
+                reader.AppendExtensionData(obj);
             }
             else
             {
@@ -345,7 +345,7 @@ public sealed partial class BackendSerializer
             ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
             ProtoWriter.WriteString(nickname, writer);
         }
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
@@ -366,7 +366,7 @@ public sealed partial class BackendSerializer
                     obj = new caravan.protobuf.messages.CreateSocialUserMessage();
                     ProtoReader.NoteObject(obj, reader);
                 }
-                reader.AppendExtensionData((IExtensible)obj);
+                reader.AppendExtensionData(obj);
             }
             else
             {
@@ -411,7 +411,7 @@ public sealed partial class BackendSerializer
         // Int32 is written as a varint. A negative error code is sign-extended and takes 10 bytes
         // on the wire.
         ProtoWriter.WriteInt32(error, writer);
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
@@ -432,7 +432,7 @@ public sealed partial class BackendSerializer
                     obj = new caravan.protobuf.messages.CreateSocialUserResponseMessage();
                     ProtoReader.NoteObject(obj, reader);
                 }
-                reader.AppendExtensionData((IExtensible)obj);
+                reader.AppendExtensionData(obj);
             }
             else
             {
@@ -468,7 +468,7 @@ public sealed partial class BackendSerializer
         long duration = obj.duration;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt64(duration, writer);
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
@@ -488,7 +488,7 @@ public sealed partial class BackendSerializer
                     obj = new caravan.protobuf.messages.DailyClaimMessage();
                     ProtoReader.NoteObject(obj, reader);
                 }
-                reader.AppendExtensionData((IExtensible)obj);
+                reader.AppendExtensionData(obj);
             }
             else
             {
@@ -528,7 +528,7 @@ public sealed partial class BackendSerializer
         int dailyBonus = obj.dailyBonus;
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(dailyBonus, writer);
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
@@ -552,7 +552,7 @@ public sealed partial class BackendSerializer
                         obj = new caravan.protobuf.messages.DailyClaimResponseMessage();
                         ProtoReader.NoteObject(obj, reader);
                     }
-                    reader.AppendExtensionData((IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                 }
                 else
                 {
@@ -645,7 +645,7 @@ public sealed partial class BackendSerializer
             ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
             ProtoWriter.WriteInt32(maxClientVersion, writer);
         }
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
@@ -693,7 +693,7 @@ public sealed partial class BackendSerializer
                                                         obj = new caravan.protobuf.messages.EventData();
                                                         ProtoReader.NoteObject(obj, reader);
                                                     }
-                                                    reader.AppendExtensionData((IExtensible)obj);
+                                                    reader.AppendExtensionData(obj);
                                                 }
                                                 else
                                                 {
@@ -861,7 +861,7 @@ public sealed partial class BackendSerializer
                 ProtoWriter.WriteString(autoLoginId, writer);
             }
         }
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
@@ -885,7 +885,7 @@ public sealed partial class BackendSerializer
                         obj = new caravan.protobuf.messages.FacebookConnectMessage();
                         ProtoReader.NoteObject(obj, reader);
                     }
-                    reader.AppendExtensionData((IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                 }
                 else
                 {
@@ -939,16 +939,14 @@ public sealed partial class BackendSerializer
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.FacebookConnectResponseMessage), obj.GetType());
         }
-        // The value is held as object and cast to UserMetaData for the nested write. A value of
-        // any other type throws InvalidCastException.
-        object user = obj.user;
+        caravan.protobuf.messages.UserMetaData user = obj.user;
         bool flag2 = user != null;
         if (flag2)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
             // The nested user is length-prefixed inside the start and end sub-item pair.
             SubItemToken subItemToken = ProtoWriter.StartSubItem(user, writer);
-            BackendSerializer.Write((caravan.protobuf.messages.UserMetaData)user, writer);
+            BackendSerializer.Write(user, writer);
             ProtoWriter.EndSubItem(subItemToken, writer);
         }
         int newFBUser = obj.newFBUser;
@@ -967,7 +965,7 @@ public sealed partial class BackendSerializer
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(consentAccepted, writer);
         }
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
@@ -994,7 +992,7 @@ public sealed partial class BackendSerializer
                             obj = new caravan.protobuf.messages.FacebookConnectResponseMessage();
                             ProtoReader.NoteObject(obj, reader);
                         }
-                        reader.AppendExtensionData((IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                     }
                     else
                     {
@@ -1030,13 +1028,12 @@ public sealed partial class BackendSerializer
                 }
                 // The existing user is passed to the nested Read, so a repeated field 1 merges
                 // into the same object instead of replacing it.
-                object user = obj.user;
+                caravan.protobuf.messages.UserMetaData user = obj.user;
                 SubItemToken token = ProtoReader.StartSubItem(reader);
                 // The nested read is confined to the sub-item's length, so extra bytes inside it
                 // cannot spill into the outer message.
-                object obj2 = BackendSerializer.Read((caravan.protobuf.messages.UserMetaData)user, reader);
+                caravan.protobuf.messages.UserMetaData userMetaData = BackendSerializer.Read(user, reader);
                 ProtoReader.EndSubItem(token, reader);
-                caravan.protobuf.messages.UserMetaData userMetaData = (caravan.protobuf.messages.UserMetaData)obj2;
                 // The user is assigned only when the nested read returned an instance, so an
                 // existing user is never cleared here.
                 bool flag8 = userMetaData != null;

@@ -87,7 +87,7 @@ public sealed partial class BackendSerializer : TypeModel
         // Only the exact type is accepted. A subclass is rejected with an exception rather than
         // written, because this method knows only the fields below and anything a subtype adds
         // would be lost.
-        if ((object)(obj.GetType()) != (object)(typeof(caravan.protobuf.messages.InventoryMetaData)))
+        if (obj.GetType() != typeof(caravan.protobuf.messages.InventoryMetaData))
             TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.InventoryMetaData), obj.GetType());
         // Every int in this message is skipped when zero, so zero and "not sent" look the same on
         // the wire. A reader merging into an existing instance keeps its old value for a skipped
@@ -385,7 +385,7 @@ public sealed partial class BackendSerializer : TypeModel
     /// </summary>
     private static void Write(caravan.protobuf.messages.LifeSentMessage obj, ProtoWriter writer)
     {
-        if ((object)(obj.GetType()) != (object)(typeof(caravan.protobuf.messages.LifeSentMessage)))
+        if (obj.GetType() != typeof(caravan.protobuf.messages.LifeSentMessage))
             TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.LifeSentMessage), obj.GetType());
         // Each id goes out as its own field-1 record. An empty or null list writes nothing.
         List<string> list = obj.facebookIds;
@@ -514,7 +514,7 @@ public sealed partial class BackendSerializer : TypeModel
     /// </summary>
     private static void Write(caravan.protobuf.messages.LinkDeviceGenerateTicketResponseMessage obj, ProtoWriter writer)
     {
-        if ((object)(obj.GetType()) != (object)(typeof(caravan.protobuf.messages.LinkDeviceGenerateTicketResponseMessage)))
+        if (obj.GetType() != typeof(caravan.protobuf.messages.LinkDeviceGenerateTicketResponseMessage))
             TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.LinkDeviceGenerateTicketResponseMessage), obj.GetType());
         string linkTicket = obj.linkTicket;
         if (linkTicket != null)
@@ -567,7 +567,7 @@ public sealed partial class BackendSerializer : TypeModel
 
     private static void Write(caravan.protobuf.messages.LinkDeviceLoginMessage obj, ProtoWriter writer)
     {
-        if ((object)(obj.GetType()) != (object)(typeof(caravan.protobuf.messages.LinkDeviceLoginMessage)))
+        if (obj.GetType() != typeof(caravan.protobuf.messages.LinkDeviceLoginMessage))
             TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.LinkDeviceLoginMessage), obj.GetType());
         string linkTicket = obj.linkTicket;
         if (linkTicket != null)
@@ -620,7 +620,7 @@ public sealed partial class BackendSerializer : TypeModel
 
     private static void Write(caravan.protobuf.messages.LinkDeviceLoginResponseMessage obj, ProtoWriter writer)
     {
-        if ((object)(obj.GetType()) != (object)(typeof(caravan.protobuf.messages.LinkDeviceLoginResponseMessage)))
+        if (obj.GetType() != typeof(caravan.protobuf.messages.LinkDeviceLoginResponseMessage))
             TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.LinkDeviceLoginResponseMessage), obj.GetType());
         string result = obj.result;
         if (result != null)
@@ -677,7 +677,7 @@ public sealed partial class BackendSerializer : TypeModel
     /// </summary>
     private static void Write(caravan.protobuf.messages.LoginMessage obj, ProtoWriter writer)
     {
-        if ((object)(obj.GetType()) != (object)(typeof(caravan.protobuf.messages.LoginMessage)))
+        if (obj.GetType() != typeof(caravan.protobuf.messages.LoginMessage))
             TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.LoginMessage), obj.GetType());
         string autoLoginId = obj.autoLoginId;
         if (autoLoginId != null)
@@ -773,7 +773,7 @@ public sealed partial class BackendSerializer : TypeModel
     /// </summary>
     private static void Write(caravan.protobuf.messages.LoginResponseMessage obj, ProtoWriter writer)
     {
-        if ((object)(obj.GetType()) != (object)(typeof(caravan.protobuf.messages.LoginResponseMessage)))
+        if (obj.GetType() != typeof(caravan.protobuf.messages.LoginResponseMessage))
             TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.LoginResponseMessage), obj.GetType());
         caravan.protobuf.messages.UserMetaData user = obj.user;
         if (user != null)
@@ -875,7 +875,7 @@ public sealed partial class BackendSerializer : TypeModel
 
     private static void Write(caravan.protobuf.messages.MarkStarChestResponseMessage obj, ProtoWriter writer)
     {
-        if ((object)(obj.GetType()) != (object)(typeof(caravan.protobuf.messages.MarkStarChestResponseMessage)))
+        if (obj.GetType() != typeof(caravan.protobuf.messages.MarkStarChestResponseMessage))
             TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.MarkStarChestResponseMessage), obj.GetType());
         // Written unconditionally, unlike the string result of LinkDeviceLoginResponseMessage. A
         // result of 0 is still sent and replaces the target's value on read.

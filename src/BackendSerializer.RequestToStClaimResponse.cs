@@ -63,7 +63,7 @@ public sealed partial class BackendSerializer : TypeModel {
             // dropped, so Write re-emits it through AppendExtensionData. The instance must exist
             // first because the data has nowhere else to attach.
             if (instance == null) { instance = new caravan.protobuf.messages.Request(); ProtoReader.NoteObject(instance, source); }
-            source.AppendExtensionData((IExtensible)instance);
+            source.AppendExtensionData(instance);
         }
         // An empty or zero-length message still yields a new object here, so callers never get
         // null back when they passed null in.
@@ -88,34 +88,34 @@ public sealed partial class BackendSerializer : TypeModel {
             switch (instance.resultCode)
             {
                 case caravan.protobuf.messages.ResultCodes.OK:
-                    ProtoWriter.WriteInt32((int)0, dest);
+                    ProtoWriter.WriteInt32(0, dest);
                     break;
                 case caravan.protobuf.messages.ResultCodes.INVALID_USER_ID:
-                    ProtoWriter.WriteInt32((int)1, dest);
+                    ProtoWriter.WriteInt32(1, dest);
                     break;
                 case caravan.protobuf.messages.ResultCodes.INVALID_API_KEY:
-                    ProtoWriter.WriteInt32((int)2, dest);
+                    ProtoWriter.WriteInt32(2, dest);
                     break;
                 case caravan.protobuf.messages.ResultCodes.ACCOUNT_BANNED:
-                    ProtoWriter.WriteInt32((int)3, dest);
+                    ProtoWriter.WriteInt32(3, dest);
                     break;
                 case caravan.protobuf.messages.ResultCodes.INVALID_PARAMETERS:
-                    ProtoWriter.WriteInt32((int)4, dest);
+                    ProtoWriter.WriteInt32(4, dest);
                     break;
                 case caravan.protobuf.messages.ResultCodes.INVALID_FB_TOKEN:
-                    ProtoWriter.WriteInt32((int)5, dest);
+                    ProtoWriter.WriteInt32(5, dest);
                     break;
                 case caravan.protobuf.messages.ResultCodes.LOCKED:
-                    ProtoWriter.WriteInt32((int)6, dest);
+                    ProtoWriter.WriteInt32(6, dest);
                     break;
                 case caravan.protobuf.messages.ResultCodes.RESERVED:
-                    ProtoWriter.WriteInt32((int)7, dest);
+                    ProtoWriter.WriteInt32(7, dest);
                     break;
                 case caravan.protobuf.messages.ResultCodes.ACCOUNT_BANNED_PERMANENTLY:
-                    ProtoWriter.WriteInt32((int)8, dest);
+                    ProtoWriter.WriteInt32(8, dest);
                     break;
                 case caravan.protobuf.messages.ResultCodes.RESERVED2:
-                    ProtoWriter.WriteInt32((int)9, dest);
+                    ProtoWriter.WriteInt32(9, dest);
                     break;
                 default:
                     // A value outside the listed members, such as an int cast to ResultCodes,
@@ -128,14 +128,14 @@ public sealed partial class BackendSerializer : TypeModel {
         // A null list writes nothing, and so does an empty one. A reader cannot tell the two
         // apart.
         if(instance.messages != null) {
-            foreach(var item in (System.Collections.Generic.List<caravan.protobuf.messages.GenericMessage>)instance.messages)
+            foreach(var item in instance.messages)
             {
                 // Each entry gets its own length-prefixed field 2 record, so the list is never
                 // packed.
                 ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
                 var token = ProtoWriter.StartSubItem(item, dest);
                 {
-                    Write((caravan.protobuf.messages.GenericMessage)item, dest);
+                    Write(item, dest);
                 };
                 ProtoWriter.EndSubItem(token, dest);
                 
@@ -166,7 +166,7 @@ public sealed partial class BackendSerializer : TypeModel {
         }
         // Unknown fields saved during Read are written after all known fields, so their position
         // relative to known fields may differ from the input.
-        ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     private static caravan.protobuf.messages.Response Read(caravan.protobuf.messages.Response instance, ProtoReader source)
@@ -231,7 +231,7 @@ public sealed partial class BackendSerializer : TypeModel {
                     continue;
             }
             if (instance == null) { instance = new caravan.protobuf.messages.Response(); ProtoReader.NoteObject(instance, source); }
-            source.AppendExtensionData((IExtensible)instance);
+            source.AppendExtensionData(instance);
         }
         if (instance == null) { instance = new caravan.protobuf.messages.Response(); ProtoReader.NoteObject(instance, source); }
         return instance;
@@ -246,34 +246,34 @@ public sealed partial class BackendSerializer : TypeModel {
             switch (instance)
             {
                 case caravan.protobuf.messages.ResultCodes.OK:
-                    ProtoWriter.WriteInt32((int)0, dest);
+                    ProtoWriter.WriteInt32(0, dest);
                     break;
                 case caravan.protobuf.messages.ResultCodes.INVALID_USER_ID:
-                    ProtoWriter.WriteInt32((int)1, dest);
+                    ProtoWriter.WriteInt32(1, dest);
                     break;
                 case caravan.protobuf.messages.ResultCodes.INVALID_API_KEY:
-                    ProtoWriter.WriteInt32((int)2, dest);
+                    ProtoWriter.WriteInt32(2, dest);
                     break;
                 case caravan.protobuf.messages.ResultCodes.ACCOUNT_BANNED:
-                    ProtoWriter.WriteInt32((int)3, dest);
+                    ProtoWriter.WriteInt32(3, dest);
                     break;
                 case caravan.protobuf.messages.ResultCodes.INVALID_PARAMETERS:
-                    ProtoWriter.WriteInt32((int)4, dest);
+                    ProtoWriter.WriteInt32(4, dest);
                     break;
                 case caravan.protobuf.messages.ResultCodes.INVALID_FB_TOKEN:
-                    ProtoWriter.WriteInt32((int)5, dest);
+                    ProtoWriter.WriteInt32(5, dest);
                     break;
                 case caravan.protobuf.messages.ResultCodes.LOCKED:
-                    ProtoWriter.WriteInt32((int)6, dest);
+                    ProtoWriter.WriteInt32(6, dest);
                     break;
                 case caravan.protobuf.messages.ResultCodes.RESERVED:
-                    ProtoWriter.WriteInt32((int)7, dest);
+                    ProtoWriter.WriteInt32(7, dest);
                     break;
                 case caravan.protobuf.messages.ResultCodes.ACCOUNT_BANNED_PERMANENTLY:
-                    ProtoWriter.WriteInt32((int)8, dest);
+                    ProtoWriter.WriteInt32(8, dest);
                     break;
                 case caravan.protobuf.messages.ResultCodes.RESERVED2:
-                    ProtoWriter.WriteInt32((int)9, dest);
+                    ProtoWriter.WriteInt32(9, dest);
                     break;
                 default:
                     ProtoWriter.ThrowEnumException(dest, instance);
@@ -328,7 +328,7 @@ public sealed partial class BackendSerializer : TypeModel {
             ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
             ProtoWriter.WriteBytes(instance.body, dest);
         }
-        ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     private static caravan.protobuf.messages.SendLogFileMessage Read(caravan.protobuf.messages.SendLogFileMessage instance, ProtoReader source)
@@ -357,7 +357,7 @@ public sealed partial class BackendSerializer : TypeModel {
                     continue;
             }
             if (instance == null) { instance = new caravan.protobuf.messages.SendLogFileMessage(); ProtoReader.NoteObject(instance, source); }
-            source.AppendExtensionData((IExtensible)instance);
+            source.AppendExtensionData(instance);
         }
         if (instance == null) { instance = new caravan.protobuf.messages.SendLogFileMessage(); ProtoReader.NoteObject(instance, source); }
         return instance;
@@ -537,7 +537,7 @@ public sealed partial class BackendSerializer : TypeModel {
                 }
             }
         }
-        ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     private static caravan.protobuf.messages.SendTicketMessage Read(caravan.protobuf.messages.SendTicketMessage instance, ProtoReader source)
@@ -653,7 +653,7 @@ public sealed partial class BackendSerializer : TypeModel {
                     continue;
             }
             if (instance == null) { instance = new caravan.protobuf.messages.SendTicketMessage(); ProtoReader.NoteObject(instance, source); }
-            source.AppendExtensionData((IExtensible)instance);
+            source.AppendExtensionData(instance);
         }
         if (instance == null) { instance = new caravan.protobuf.messages.SendTicketMessage(); ProtoReader.NoteObject(instance, source); }
         return instance;
@@ -669,7 +669,7 @@ public sealed partial class BackendSerializer : TypeModel {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt64(val, dest);
         }
-        ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     private static caravan.protobuf.messages.StClaimMessage Read(caravan.protobuf.messages.StClaimMessage instance, ProtoReader source)
@@ -686,7 +686,7 @@ public sealed partial class BackendSerializer : TypeModel {
                     continue;
             }
             if (instance == null) { instance = new caravan.protobuf.messages.StClaimMessage(); ProtoReader.NoteObject(instance, source); }
-            source.AppendExtensionData((IExtensible)instance);
+            source.AppendExtensionData(instance);
         }
         if (instance == null) { instance = new caravan.protobuf.messages.StClaimMessage(); ProtoReader.NoteObject(instance, source); }
         return instance;
@@ -702,7 +702,7 @@ public sealed partial class BackendSerializer : TypeModel {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val, dest);
         }
-        ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
 }
 #pragma warning restore CS1591, CS0612, CS3021

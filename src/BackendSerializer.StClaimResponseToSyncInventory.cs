@@ -30,7 +30,7 @@ public sealed partial class BackendSerializer : TypeModel
             // it again instead of dropping it.
             if (obj == null)
                 ProtoBuf.ProtoReader.NoteObject(obj = new caravan.protobuf.messages.StClaimResponseMessage(), source);
-            source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+            source.AppendExtensionData(obj);
         }
         // A message with no fields still yields a new instance rather than null.
         if (obj == null)
@@ -46,7 +46,7 @@ public sealed partial class BackendSerializer : TypeModel
     {
         // Only the exact type is accepted. A subtype could carry fields this writer knows nothing
         // about, so it throws instead of silently writing a truncated object.
-        if ((object)obj.GetType() != (object)typeof(caravan.protobuf.messages.StMemberInfo))
+        if (obj.GetType() != typeof(caravan.protobuf.messages.StMemberInfo))
             TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.StMemberInfo), obj.GetType());
         long userId = obj.userId;
         // Numeric fields in this message are written even when zero, so fields 1, 3 and 6 are
@@ -84,7 +84,7 @@ public sealed partial class BackendSerializer : TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(starCount, dest);
         // Unknown fields go after the known ones. Readers accept fields in any order.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 
     private static caravan.protobuf.messages.StMemberInfo Read(caravan.protobuf.messages.StMemberInfo obj, ProtoBuf.ProtoReader source)
@@ -146,7 +146,7 @@ public sealed partial class BackendSerializer : TypeModel
             }
             if (obj == null)
                 ProtoBuf.ProtoReader.NoteObject(obj = new caravan.protobuf.messages.StMemberInfo(), source);
-            source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+            source.AppendExtensionData(obj);
         }
         if (obj == null)
             ProtoBuf.ProtoReader.NoteObject(obj = new caravan.protobuf.messages.StMemberInfo(), source);
@@ -155,7 +155,7 @@ public sealed partial class BackendSerializer : TypeModel
 
     private static void Write(caravan.protobuf.messages.StStatusMessage obj, ProtoBuf.ProtoWriter dest)
     {
-        if ((object)obj.GetType() != (object)typeof(caravan.protobuf.messages.StStatusMessage))
+        if (obj.GetType() != typeof(caravan.protobuf.messages.StStatusMessage))
             TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.StStatusMessage), obj.GetType());
         // withList and groupId are written unconditionally, zero included.
         int withList = obj.withList;
@@ -164,7 +164,7 @@ public sealed partial class BackendSerializer : TypeModel
         long groupId = obj.groupId;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt64(groupId, dest);
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 
     private static caravan.protobuf.messages.StStatusMessage Read(caravan.protobuf.messages.StStatusMessage obj, ProtoBuf.ProtoReader source)
@@ -189,7 +189,7 @@ public sealed partial class BackendSerializer : TypeModel
             }
             if (obj == null)
                 ProtoBuf.ProtoReader.NoteObject(obj = new caravan.protobuf.messages.StStatusMessage(), source);
-            source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+            source.AppendExtensionData(obj);
         }
         if (obj == null)
             ProtoBuf.ProtoReader.NoteObject(obj = new caravan.protobuf.messages.StStatusMessage(), source);
@@ -198,7 +198,7 @@ public sealed partial class BackendSerializer : TypeModel
 
     private static void Write(caravan.protobuf.messages.StStatusResponseMessage obj, ProtoBuf.ProtoWriter dest)
     {
-        if ((object)obj.GetType() != (object)typeof(caravan.protobuf.messages.StStatusResponseMessage))
+        if (obj.GetType() != typeof(caravan.protobuf.messages.StStatusResponseMessage))
             TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.StStatusResponseMessage), obj.GetType());
         int status = obj.status;
         // WriteInt32 sign-extends negatives: a status of -1 takes ten bytes on the wire, against
@@ -226,7 +226,7 @@ public sealed partial class BackendSerializer : TypeModel
                     // must come before StartSubItem, which reserves the length prefix that
                     // EndSubItem fills in once the nested bytes are known.
                     ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
-                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)current, dest);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(current, dest);
                     // Every StartSubItem needs a matching EndSubItem with the same token, or the
                     // lengths of the enclosing messages come out wrong.
                     Write(current, dest);
@@ -238,7 +238,7 @@ public sealed partial class BackendSerializer : TypeModel
                 enumerator.Dispose();
             }
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 
     /// <summary>
@@ -298,7 +298,7 @@ public sealed partial class BackendSerializer : TypeModel
             }
             if (obj == null)
                 ProtoBuf.ProtoReader.NoteObject(obj = new caravan.protobuf.messages.StStatusResponseMessage(), source);
-            source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+            source.AppendExtensionData(obj);
         }
         if (obj == null)
             ProtoBuf.ProtoReader.NoteObject(obj = new caravan.protobuf.messages.StStatusResponseMessage(), source);
@@ -307,17 +307,17 @@ public sealed partial class BackendSerializer : TypeModel
 
     private static void Write(caravan.protobuf.messages.SyncChestMessage obj, ProtoBuf.ProtoWriter dest)
     {
-        if ((object)obj.GetType() != (object)typeof(caravan.protobuf.messages.SyncChestMessage))
+        if (obj.GetType() != typeof(caravan.protobuf.messages.SyncChestMessage))
             TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.SyncChestMessage), obj.GetType());
         caravan.protobuf.messages.ChestMetaData chests = obj.chests;
         if (chests != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)chests, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(chests, dest);
             Write(chests, dest);
             ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 
     private static caravan.protobuf.messages.SyncChestMessage Read(caravan.protobuf.messages.SyncChestMessage obj, ProtoBuf.ProtoReader source)
@@ -349,7 +349,7 @@ public sealed partial class BackendSerializer : TypeModel
             }
             if (obj == null)
                 ProtoBuf.ProtoReader.NoteObject(obj = new caravan.protobuf.messages.SyncChestMessage(), source);
-            source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+            source.AppendExtensionData(obj);
         }
         if (obj == null)
             ProtoBuf.ProtoReader.NoteObject(obj = new caravan.protobuf.messages.SyncChestMessage(), source);
@@ -362,7 +362,7 @@ public sealed partial class BackendSerializer : TypeModel
     /// </summary>
     private static void Write(caravan.protobuf.messages.SyncFullMessage obj, ProtoBuf.ProtoWriter dest)
     {
-        if ((object)obj.GetType() != (object)typeof(caravan.protobuf.messages.SyncFullMessage))
+        if (obj.GetType() != typeof(caravan.protobuf.messages.SyncFullMessage))
             TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.SyncFullMessage), obj.GetType());
         if (obj.levelProgress != null)
         {
@@ -373,7 +373,7 @@ public sealed partial class BackendSerializer : TypeModel
                 {
                     caravan.protobuf.messages.UserLevelProgressMetaData current = enumerator.Current;
                     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)current, dest);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(current, dest);
                     Write(current, dest);
                     ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
@@ -387,7 +387,7 @@ public sealed partial class BackendSerializer : TypeModel
         if (inventory != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)inventory, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(inventory, dest);
             Write(inventory, dest);
             ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
@@ -395,7 +395,7 @@ public sealed partial class BackendSerializer : TypeModel
         if (chests != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)chests, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(chests, dest);
             Write(chests, dest);
             ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
@@ -416,7 +416,7 @@ public sealed partial class BackendSerializer : TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(clId, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 
     private static caravan.protobuf.messages.SyncFullMessage Read(caravan.protobuf.messages.SyncFullMessage obj, ProtoBuf.ProtoReader source)
@@ -489,7 +489,7 @@ public sealed partial class BackendSerializer : TypeModel
             }
             if (obj == null)
                 ProtoBuf.ProtoReader.NoteObject(obj = new caravan.protobuf.messages.SyncFullMessage(), source);
-            source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+            source.AppendExtensionData(obj);
         }
         if (obj == null)
             ProtoBuf.ProtoReader.NoteObject(obj = new caravan.protobuf.messages.SyncFullMessage(), source);
@@ -502,7 +502,7 @@ public sealed partial class BackendSerializer : TypeModel
     /// </summary>
     private static void Write(caravan.protobuf.messages.SyncFullResponseMessage obj, ProtoBuf.ProtoWriter dest)
     {
-        if ((object)obj.GetType() != (object)typeof(caravan.protobuf.messages.SyncFullResponseMessage))
+        if (obj.GetType() != typeof(caravan.protobuf.messages.SyncFullResponseMessage))
             TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.SyncFullResponseMessage), obj.GetType());
         if (obj.levelProgress != null)
         {
@@ -513,7 +513,7 @@ public sealed partial class BackendSerializer : TypeModel
                 {
                     caravan.protobuf.messages.UserLevelProgressMetaData current = enumerator.Current;
                     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)current, dest);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(current, dest);
                     Write(current, dest);
                     ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
@@ -527,7 +527,7 @@ public sealed partial class BackendSerializer : TypeModel
         if (inventory != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)inventory, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(inventory, dest);
             Write(inventory, dest);
             ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
@@ -535,7 +535,7 @@ public sealed partial class BackendSerializer : TypeModel
         if (chests != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)chests, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(chests, dest);
             Write(chests, dest);
             ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
@@ -553,7 +553,7 @@ public sealed partial class BackendSerializer : TypeModel
             // deltaInventory has its own field number 5, so on read it never merges with the full
             // inventory in field 2.
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, dest);
-            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)deltaInventory, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(deltaInventory, dest);
             Write(deltaInventory, dest);
             ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
@@ -571,7 +571,7 @@ public sealed partial class BackendSerializer : TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(clientChosen, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 
     private static caravan.protobuf.messages.SyncFullResponseMessage Read(caravan.protobuf.messages.SyncFullResponseMessage obj, ProtoBuf.ProtoReader source)
@@ -664,7 +664,7 @@ public sealed partial class BackendSerializer : TypeModel
             }
             if (obj == null)
                 ProtoBuf.ProtoReader.NoteObject(obj = new caravan.protobuf.messages.SyncFullResponseMessage(), source);
-            source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+            source.AppendExtensionData(obj);
         }
         if (obj == null)
             ProtoBuf.ProtoReader.NoteObject(obj = new caravan.protobuf.messages.SyncFullResponseMessage(), source);
@@ -677,16 +677,16 @@ public sealed partial class BackendSerializer : TypeModel
     /// </summary>
     private static void Write(caravan.protobuf.messages.SyncInventoryMessage obj, ProtoBuf.ProtoWriter dest)
     {
-        if ((object)obj.GetType() != (object)typeof(caravan.protobuf.messages.SyncInventoryMessage))
+        if (obj.GetType() != typeof(caravan.protobuf.messages.SyncInventoryMessage))
             TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.SyncInventoryMessage), obj.GetType());
         caravan.protobuf.messages.InventoryMetaData inventory = obj.inventory;
         if (inventory != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)inventory, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(inventory, dest);
             Write(inventory, dest);
             ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 }

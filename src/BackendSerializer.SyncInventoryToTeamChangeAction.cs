@@ -55,7 +55,7 @@ public sealed partial class BackendSerializer : ProtoBuf.Meta.TypeModel
   {
     // Only the exact type is accepted. A subclass would carry fields this writer does not know, so
     // it throws instead of writing a partial message.
-    if (((object) obj).GetType() != typeof(caravan.protobuf.messages.SyncInventoryResponseMessage)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.SyncInventoryResponseMessage), ((object) obj).GetType());
+    if (obj.GetType() != typeof(caravan.protobuf.messages.SyncInventoryResponseMessage)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.SyncInventoryResponseMessage), obj.GetType());
     int tmp4 = obj.unlimitedLife;
     // A zero value is left out entirely. The reader then keeps the field's default, which is also
     // zero, so the round trip is unchanged. This message is the only one shown that skips
@@ -119,7 +119,7 @@ public sealed partial class BackendSerializer : ProtoBuf.Meta.TypeModel
   /// </summary>
   private static void Write(caravan.protobuf.messages.SyncLevelMessage obj, ProtoBuf.ProtoWriter writer)
   {
-    if (((object) obj).GetType() != typeof(caravan.protobuf.messages.SyncLevelMessage)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.SyncLevelMessage), ((object) obj).GetType());
+    if (obj.GetType() != typeof(caravan.protobuf.messages.SyncLevelMessage)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.SyncLevelMessage), obj.GetType());
     // Null elements are not filtered here. Each element goes straight to the nested Write, which
     // reads its type first.
     System.Collections.Generic.List<caravan.protobuf.messages.UserLevelProgressMetaData> tmp4 = obj.progress;
@@ -187,7 +187,7 @@ public sealed partial class BackendSerializer : ProtoBuf.Meta.TypeModel
   /// </summary>
   private static void Write(caravan.protobuf.messages.SyncStarChestResponseMessage obj, ProtoBuf.ProtoWriter writer)
   {
-    if (((object) obj).GetType() != typeof(caravan.protobuf.messages.SyncStarChestResponseMessage)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.SyncStarChestResponseMessage), ((object) obj).GetType());
+    if (obj.GetType() != typeof(caravan.protobuf.messages.SyncStarChestResponseMessage)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.SyncStarChestResponseMessage), obj.GetType());
     long tmp4 = obj.time;
     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
     ProtoBuf.ProtoWriter.WriteInt64(tmp4, writer);
@@ -246,7 +246,7 @@ public sealed partial class BackendSerializer : ProtoBuf.Meta.TypeModel
   /// </summary>
   private static void Write(caravan.protobuf.messages.TcClaimMessage obj, ProtoBuf.ProtoWriter writer)
   {
-    if (((object) obj).GetType() != typeof(caravan.protobuf.messages.TcClaimMessage)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.TcClaimMessage), ((object) obj).GetType());
+    if (obj.GetType() != typeof(caravan.protobuf.messages.TcClaimMessage)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.TcClaimMessage), obj.GetType());
     long tmp4 = obj.eventId;
     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
     ProtoBuf.ProtoWriter.WriteInt64(tmp4, writer);
@@ -293,7 +293,7 @@ public sealed partial class BackendSerializer : ProtoBuf.Meta.TypeModel
   /// </summary>
   private static void Write(caravan.protobuf.messages.TcClaimResponseMessage obj, ProtoBuf.ProtoWriter writer)
   {
-    if (((object) obj).GetType() != typeof(caravan.protobuf.messages.TcClaimResponseMessage)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.TcClaimResponseMessage), ((object) obj).GetType());
+    if (obj.GetType() != typeof(caravan.protobuf.messages.TcClaimResponseMessage)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.TcClaimResponseMessage), obj.GetType());
     int tmp4 = obj.success;
     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
     ProtoBuf.ProtoWriter.WriteInt32(tmp4, writer);
@@ -339,7 +339,7 @@ public sealed partial class BackendSerializer : ProtoBuf.Meta.TypeModel
   /// </summary>
   private static void Write(caravan.protobuf.messages.TcMemberInfo obj, ProtoBuf.ProtoWriter writer)
   {
-    if (((object) obj).GetType() != typeof(caravan.protobuf.messages.TcMemberInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.TcMemberInfo), ((object) obj).GetType());
+    if (obj.GetType() != typeof(caravan.protobuf.messages.TcMemberInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.TcMemberInfo), obj.GetType());
     long tmp4 = obj.id;
     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
     ProtoBuf.ProtoWriter.WriteInt64(tmp4, writer);
@@ -396,7 +396,7 @@ public sealed partial class BackendSerializer : ProtoBuf.Meta.TypeModel
   /// </summary>
   private static void Write(caravan.protobuf.messages.TcStatusMessage obj, ProtoBuf.ProtoWriter writer)
   {
-    if (((object) obj).GetType() != typeof(caravan.protobuf.messages.TcStatusMessage)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.TcStatusMessage), ((object) obj).GetType());
+    if (obj.GetType() != typeof(caravan.protobuf.messages.TcStatusMessage)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.TcStatusMessage), obj.GetType());
     int tmp4 = obj.eventId;
     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
     ProtoBuf.ProtoWriter.WriteInt32(tmp4, writer);
@@ -443,7 +443,7 @@ public sealed partial class BackendSerializer : ProtoBuf.Meta.TypeModel
   /// </summary>
   private static void Write(caravan.protobuf.messages.TcStatusResponseMessage obj, ProtoBuf.ProtoWriter writer)
   {
-    if (((object) obj).GetType() != typeof(caravan.protobuf.messages.TcStatusResponseMessage)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.TcStatusResponseMessage), ((object) obj).GetType());
+    if (obj.GetType() != typeof(caravan.protobuf.messages.TcStatusResponseMessage)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.TcStatusResponseMessage), obj.GetType());
     int tmp4 = obj.status;
     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
     ProtoBuf.ProtoWriter.WriteInt32(tmp4, writer);
@@ -599,7 +599,7 @@ public sealed partial class BackendSerializer : ProtoBuf.Meta.TypeModel
   /// </summary>
   private static void Write(caravan.protobuf.messages.TeamChangeAction obj, ProtoBuf.ProtoWriter writer)
   {
-    if (((object) obj).GetType() != typeof(caravan.protobuf.messages.TeamChangeAction)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.TeamChangeAction), ((object) obj).GetType());
+    if (obj.GetType() != typeof(caravan.protobuf.messages.TeamChangeAction)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.TeamChangeAction), obj.GetType());
     int tmp4 = obj.action;
     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
     ProtoBuf.ProtoWriter.WriteInt32(tmp4, writer);

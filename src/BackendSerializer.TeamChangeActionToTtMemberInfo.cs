@@ -81,7 +81,7 @@ public sealed partial class BackendSerializer : TypeModel {
 		// The exact runtime type is checked because this writer only knows the base type's fields.
 		// Members added by a subclass would silently be lost, so any subtype is rejected with an
 		// exception instead.
-		Type type = ((object)instance).GetType();
+		Type type = instance.GetType();
 		if (type != typeof(caravan.protobuf.messages.TeamChangeMessage))
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.TeamChangeMessage), type);
@@ -173,7 +173,7 @@ public sealed partial class BackendSerializer : TypeModel {
 
 	private static void Write(caravan.protobuf.messages.TeamChangeResponseMessage instance, ProtoWriter dest)
 	{
-		Type type = ((object)instance).GetType();
+		Type type = instance.GetType();
 		if (type != typeof(caravan.protobuf.messages.TeamChangeResponseMessage))
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.TeamChangeResponseMessage), type);
@@ -223,7 +223,7 @@ public sealed partial class BackendSerializer : TypeModel {
 
 	private static void Write(caravan.protobuf.messages.TeamInfo instance, ProtoWriter dest)
 	{
-		Type type = ((object)instance).GetType();
+		Type type = instance.GetType();
 		if (type != typeof(caravan.protobuf.messages.TeamInfo))
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.TeamInfo), type);
@@ -423,7 +423,7 @@ public sealed partial class BackendSerializer : TypeModel {
 
 	private static void Write(caravan.protobuf.messages.TeamLeaderboardEntryData instance, ProtoWriter dest)
 	{
-		Type type = ((object)instance).GetType();
+		Type type = instance.GetType();
 		if (type != typeof(caravan.protobuf.messages.TeamLeaderboardEntryData))
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.TeamLeaderboardEntryData), type);
@@ -560,7 +560,7 @@ public sealed partial class BackendSerializer : TypeModel {
 
 	private static void Write(caravan.protobuf.messages.TeamMemberInfo instance, ProtoWriter dest)
 	{
-		Type type = ((object)instance).GetType();
+		Type type = instance.GetType();
 		if (type != typeof(caravan.protobuf.messages.TeamMemberInfo))
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.TeamMemberInfo), type);
@@ -691,7 +691,7 @@ public sealed partial class BackendSerializer : TypeModel {
 
 	private static void Write(caravan.protobuf.messages.TtClaimMessage instance, ProtoWriter dest)
 	{
-		Type type = ((object)instance).GetType();
+		Type type = instance.GetType();
 		if (type != typeof(caravan.protobuf.messages.TtClaimMessage))
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.TtClaimMessage), type);
@@ -755,7 +755,7 @@ public sealed partial class BackendSerializer : TypeModel {
 
 	private static void Write(caravan.protobuf.messages.TtClaimResponseMessage instance, ProtoWriter dest)
 	{
-		Type type = ((object)instance).GetType();
+		Type type = instance.GetType();
 		if (type != typeof(caravan.protobuf.messages.TtClaimResponseMessage))
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.TtClaimResponseMessage), type);
@@ -803,7 +803,7 @@ public sealed partial class BackendSerializer : TypeModel {
 
 	private static void Write(caravan.protobuf.messages.TtMemberInfo instance, ProtoWriter dest)
 	{
-		Type type = ((object)instance).GetType();
+		Type type = instance.GetType();
 		if (type != typeof(caravan.protobuf.messages.TtMemberInfo))
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.TtMemberInfo), type);
