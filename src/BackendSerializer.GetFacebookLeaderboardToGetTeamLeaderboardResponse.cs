@@ -70,9 +70,9 @@ public sealed partial class BackendSerializer : TypeModel {
         // Each entry is a length-delimited sub-message under field 1. StartSubItem and EndSubItem
         // must bracket the nested Write so the length prefix covers exactly its bytes.
         ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-        var extensionState = ProtoWriter.StartSubItem(element, writer);
+        var token = ProtoWriter.StartSubItem(element, writer);
         Write(element, writer);
-        ProtoWriter.EndSubItem(extensionState, writer);
+        ProtoWriter.EndSubItem(token, writer);
       }
     }
     // Kept unknown fields are written after all known fields, in the form they were read.
@@ -94,12 +94,12 @@ public sealed partial class BackendSerializer : TypeModel {
           }
           int field1 = reader.FieldNumber;
           do {
-            var extensionData1 = ProtoReader.StartSubItem(reader);
+            var token = ProtoReader.StartSubItem(reader);
             // Each entry is read with a null seed, so every element is a fresh object rather than
             // merged into a previous one.
-            var exi1 = Read((FacebookLeaderboardEntry) null, reader);
-            ProtoReader.EndSubItem(extensionData1, reader);
-            list.Add(exi1);
+            var entry = Read((FacebookLeaderboardEntry) null, reader);
+            ProtoReader.EndSubItem(token, reader);
+            list.Add(entry);
           } while (reader.TryReadFieldHeader(field1));
           break;
         }
@@ -199,9 +199,9 @@ public sealed partial class BackendSerializer : TypeModel {
     if (list != null) {
       foreach (var element in list) {
         ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-        var extensionState = ProtoWriter.StartSubItem(element, writer);
+        var token = ProtoWriter.StartSubItem(element, writer);
         Write(element, writer);
-        ProtoWriter.EndSubItem(extensionState, writer);
+        ProtoWriter.EndSubItem(token, writer);
       }
     }
     ProtoWriter.AppendExtensionData(instance, writer);
@@ -222,10 +222,10 @@ public sealed partial class BackendSerializer : TypeModel {
           }
           int field1 = reader.FieldNumber;
           do {
-            var extensionData1 = ProtoReader.StartSubItem(reader);
-            var exi1 = Read((FriendScore) null, reader);
-            ProtoReader.EndSubItem(extensionData1, reader);
-            list.Add(exi1);
+            var token = ProtoReader.StartSubItem(reader);
+            var entry = Read((FriendScore) null, reader);
+            ProtoReader.EndSubItem(token, reader);
+            list.Add(entry);
           } while (reader.TryReadFieldHeader(field1));
           break;
         }
@@ -256,9 +256,9 @@ public sealed partial class BackendSerializer : TypeModel {
     var info = instance.clientInfo;
     if (info != null) {
       ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-      var extensionState = ProtoWriter.StartSubItem(info, writer);
+      var token = ProtoWriter.StartSubItem(info, writer);
       Write(info, writer);
-      ProtoWriter.EndSubItem(extensionState, writer);
+      ProtoWriter.EndSubItem(token, writer);
     }
 
     // A null version skips field 2, but an empty string is still written as a zero-length value.
@@ -286,14 +286,14 @@ public sealed partial class BackendSerializer : TypeModel {
             ProtoReader.NoteObject(instance, reader);
           }
           var info = instance.clientInfo;
-          var extensionData0 = ProtoReader.StartSubItem(reader);
+          var token = ProtoReader.StartSubItem(reader);
           // The existing clientInfo is passed in, so repeated field 1 chunks merge into one
           // object, as protobuf expects for a singular sub-message.
-          var exi0 = Read(info, reader);
-          ProtoReader.EndSubItem(extensionData0, reader);
+          var merged = Read(info, reader);
+          ProtoReader.EndSubItem(token, reader);
           // If the nested read returns null, the previous clientInfo is kept.
-          if (exi0 != null) {
-            instance.clientInfo = exi0;
+          if (merged != null) {
+            instance.clientInfo = merged;
           }
           break;
         }
@@ -347,9 +347,9 @@ public sealed partial class BackendSerializer : TypeModel {
     if (list != null) {
       foreach (var element in list) {
         ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-        var extensionState = ProtoWriter.StartSubItem(element, writer);
+        var token = ProtoWriter.StartSubItem(element, writer);
         Write(element, writer);
-        ProtoWriter.EndSubItem(extensionState, writer);
+        ProtoWriter.EndSubItem(token, writer);
       }
     }
     ProtoWriter.AppendExtensionData(instance, writer);
@@ -370,10 +370,10 @@ public sealed partial class BackendSerializer : TypeModel {
           }
           int field1 = reader.FieldNumber;
           do {
-            var extensionData1 = ProtoReader.StartSubItem(reader);
-            var exi1 = Read((PlayersLeaderboardEntry) null, reader);
-            ProtoReader.EndSubItem(extensionData1, reader);
-            list.Add(exi1);
+            var token = ProtoReader.StartSubItem(reader);
+            var entry = Read((PlayersLeaderboardEntry) null, reader);
+            ProtoReader.EndSubItem(token, reader);
+            list.Add(entry);
           } while (reader.TryReadFieldHeader(field1));
           break;
         }
@@ -407,9 +407,9 @@ public sealed partial class BackendSerializer : TypeModel {
     var info = instance.clientInfo;
     if (info != null) {
       ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-      var extensionState = ProtoWriter.StartSubItem(info, writer);
+      var token = ProtoWriter.StartSubItem(info, writer);
       Write(info, writer);
-      ProtoWriter.EndSubItem(extensionState, writer);
+      ProtoWriter.EndSubItem(token, writer);
     }
 
     string version = instance.serverVersion;
@@ -430,11 +430,11 @@ public sealed partial class BackendSerializer : TypeModel {
             ProtoReader.NoteObject(instance, reader);
           }
           var info = instance.clientInfo;
-          var extensionData0 = ProtoReader.StartSubItem(reader);
-          var exi0 = Read(info, reader);
-          ProtoReader.EndSubItem(extensionData0, reader);
-          if (exi0 != null) {
-            instance.clientInfo = exi0;
+          var token = ProtoReader.StartSubItem(reader);
+          var merged = Read(info, reader);
+          ProtoReader.EndSubItem(token, reader);
+          if (merged != null) {
+            instance.clientInfo = merged;
           }
           break;
         }
@@ -571,18 +571,18 @@ public sealed partial class BackendSerializer : TypeModel {
     TeamInfo info = instance.teamInfo;
     if (info != null) {
       ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-      var extensionState = ProtoWriter.StartSubItem(info, writer);
+      var token = ProtoWriter.StartSubItem(info, writer);
       Write(info, writer);
-      ProtoWriter.EndSubItem(extensionState, writer);
+      ProtoWriter.EndSubItem(token, writer);
     }
 
     var list = instance.teamMembers;
     if (list != null) {
       foreach (var element in list) {
         ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-        var extensionState = ProtoWriter.StartSubItem(element, writer);
+        var token = ProtoWriter.StartSubItem(element, writer);
         Write(element, writer);
-        ProtoWriter.EndSubItem(extensionState, writer);
+        ProtoWriter.EndSubItem(token, writer);
       }
     }
     ProtoWriter.AppendExtensionData(instance, writer);
@@ -598,13 +598,13 @@ public sealed partial class BackendSerializer : TypeModel {
             ProtoReader.NoteObject(instance, reader);
           }
           var info = instance.teamInfo;
-          var extensionData0 = ProtoReader.StartSubItem(reader);
+          var token = ProtoReader.StartSubItem(reader);
           // The existing teamInfo is passed in so split field 1 chunks merge into one object. A
           // null result leaves the previous teamInfo in place.
-          var exi0 = Read(info, reader);
-          ProtoReader.EndSubItem(extensionData0, reader);
-          if (exi0 != null) {
-            instance.teamInfo = exi0;
+          var merged = Read(info, reader);
+          ProtoReader.EndSubItem(token, reader);
+          if (merged != null) {
+            instance.teamInfo = merged;
           }
           break;
         }
@@ -620,11 +620,11 @@ public sealed partial class BackendSerializer : TypeModel {
           }
           int field1 = reader.FieldNumber;
           do {
-            var extensionData1 = ProtoReader.StartSubItem(reader);
+            var token = ProtoReader.StartSubItem(reader);
             // Each member starts from a null seed, so no two list entries share an object.
-            var exi1 = Read((TeamMemberInfo) null, reader);
-            ProtoReader.EndSubItem(extensionData1, reader);
-            list.Add(exi1);
+            var entry = Read((TeamMemberInfo) null, reader);
+            ProtoReader.EndSubItem(token, reader);
+            list.Add(entry);
           } while (reader.TryReadFieldHeader(field1));
           break;
         }
@@ -659,9 +659,9 @@ public sealed partial class BackendSerializer : TypeModel {
     if (list != null) {
       foreach (var element in list) {
         ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-        var extensionState = ProtoWriter.StartSubItem(element, writer);
+        var token = ProtoWriter.StartSubItem(element, writer);
         Write(element, writer);
-        ProtoWriter.EndSubItem(extensionState, writer);
+        ProtoWriter.EndSubItem(token, writer);
       }
     }
     ProtoWriter.AppendExtensionData(instance, writer);

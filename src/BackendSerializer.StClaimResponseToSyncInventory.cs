@@ -273,9 +273,9 @@ public sealed partial class BackendSerializer : TypeModel
                 case 4:
                     if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new caravan.protobuf.messages.StStatusResponseMessage(), source);
-                    List<caravan.protobuf.messages.StMemberInfo> staffs = obj.members;
-                    if (staffs == null)
-                        staffs = new List<caravan.protobuf.messages.StMemberInfo>();
+                    List<caravan.protobuf.messages.StMemberInfo> members = obj.members;
+                    if (members == null)
+                        members = new List<caravan.protobuf.messages.StMemberInfo>();
                     // The field number is kept so the loop below takes a run of adjacent field-4
                     // entries in one pass. TryReadFieldHeader only advances when the next header
                     // has this same number, so an entry separated by other fields re-enters this
@@ -289,9 +289,9 @@ public sealed partial class BackendSerializer : TypeModel
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                         // Each entry is read into a fresh instance (null target), so entries never
                         // merge into one another.
-                        caravan.protobuf.messages.StMemberInfo obj1 = Read((caravan.protobuf.messages.StMemberInfo)null, source);
+                        caravan.protobuf.messages.StMemberInfo member = Read((caravan.protobuf.messages.StMemberInfo)null, source);
                         ProtoBuf.ProtoReader.EndSubItem(token, source);
-                        staffs.Add(obj1);
+                        members.Add(member);
                     }
                     while (source.TryReadFieldHeader(field));
                     continue;
@@ -437,9 +437,9 @@ public sealed partial class BackendSerializer : TypeModel
                     int field1 = source.FieldNumber;
                     do
                     {
-                        ProtoBuf.SubItemToken obj1 = ProtoBuf.ProtoReader.StartSubItem(source);
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                         caravan.protobuf.messages.UserLevelProgressMetaData progressMetaData = Read((caravan.protobuf.messages.UserLevelProgressMetaData)null, source);
-                        ProtoBuf.ProtoReader.EndSubItem(obj1, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
                         levelProgresses.Add(progressMetaData);
                     }
                     while (source.TryReadFieldHeader(field1));
@@ -590,9 +590,9 @@ public sealed partial class BackendSerializer : TypeModel
                     int field1 = source.FieldNumber;
                     do
                     {
-                        ProtoBuf.SubItemToken obj1 = ProtoBuf.ProtoReader.StartSubItem(source);
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                         caravan.protobuf.messages.UserLevelProgressMetaData progressMetaData = Read((caravan.protobuf.messages.UserLevelProgressMetaData)null, source);
-                        ProtoBuf.ProtoReader.EndSubItem(obj1, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
                         levelProgresses.Add(progressMetaData);
                     }
                     while (source.TryReadFieldHeader(field1));
