@@ -21,16 +21,15 @@ public sealed partial class BackendSerializer : ProtoBuf.Meta.TypeModel
             if (obj == null) {   obj = new caravan.protobuf.messages.SyncInventoryMessage(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
             // The existing inventory is passed in so a second field 1, or a pre-filled obj, is
             // merged into that instance rather than replaced.
-            caravan.protobuf.messages.InventoryMetaData tmp4 = obj.inventory;
+            caravan.protobuf.messages.InventoryMetaData inventory = obj.inventory;
             // Field 1 is length-prefixed. StartSubItem and EndSubItem must stay paired so the
             // reader returns to the outer message at the right byte.
-            ProtoBuf.SubItemToken tok7 = ProtoBuf.ProtoReader.StartSubItem(reader);
-            caravan.protobuf.messages.InventoryMetaData tmp4_ = Read(tmp4, reader);
-            ProtoBuf.ProtoReader.EndSubItem(tok7, reader);
-            caravan.protobuf.messages.InventoryMetaData tmp7 = tmp4_;
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+            caravan.protobuf.messages.InventoryMetaData merged = Read(inventory, reader);
+            ProtoBuf.ProtoReader.EndSubItem(token, reader);
             // Field 1 is only assigned when Read returned something, so an existing inventory is
             // never overwritten with null.
-            if (tmp7 != null) {   obj.inventory = tmp7; }
+            if (merged != null) {   obj.inventory = merged; }
             break;
           }
         // Field numbers not handled here are kept as extension data rather than dropped, so they
@@ -56,24 +55,24 @@ public sealed partial class BackendSerializer : ProtoBuf.Meta.TypeModel
     // Only the exact type is accepted. A subclass would carry fields this writer does not know, so
     // it throws instead of writing a partial message.
     if (obj.GetType() != typeof(caravan.protobuf.messages.SyncInventoryResponseMessage)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.SyncInventoryResponseMessage), obj.GetType());
-    int tmp4 = obj.unlimitedLife;
+    int unlimitedLife = obj.unlimitedLife;
     // A zero value is left out entirely. The reader then keeps the field's default, which is also
     // zero, so the round trip is unchanged. This message is the only one shown that skips
     // defaults; the others always write every scalar.
-    if (tmp4 != default(int))
+    if (unlimitedLife != default(int))
     {
       // The header packs field number and wire type into one varint. Field 1 as a varint is (1 <<
       // 3) | 0 = 0x08.
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-      ProtoBuf.ProtoWriter.WriteInt32(tmp4, writer);
+      ProtoBuf.ProtoWriter.WriteInt32(unlimitedLife, writer);
     }
-    long tmp8 = obj.serverTime;
-    if (tmp8 != default(long))
+    long serverTime = obj.serverTime;
+    if (serverTime != default(long))
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
       // An Int64 varint takes 7 bits per byte. A millisecond-scale time near 1.7e12 needs 41 bits,
       // which is 6 bytes.
-      ProtoBuf.ProtoWriter.WriteInt64(tmp8, writer);
+      ProtoBuf.ProtoWriter.WriteInt64(serverTime, writer);
     }
     // Retained unknown fields are appended after the known ones. The field numbers above must not
     // change, or existing data would be read into the wrong members.
@@ -91,15 +90,13 @@ public sealed partial class BackendSerializer : ProtoBuf.Meta.TypeModel
             if (obj == null) {   obj = new caravan.protobuf.messages.SyncInventoryResponseMessage(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
             // A later duplicate of field 1 overwrites the earlier value, so the last one on the
             // wire wins.
-            int tmp4 = reader.ReadInt32();
-            obj.unlimitedLife = tmp4;
+            obj.unlimitedLife = reader.ReadInt32();
             break;
           }
         case 2:
           {
             if (obj == null) {   obj = new caravan.protobuf.messages.SyncInventoryResponseMessage(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-            long tmp8 = reader.ReadInt64();
-            obj.serverTime = tmp8;
+            obj.serverTime = reader.ReadInt64();
             break;
           }
         default:
@@ -122,20 +119,20 @@ public sealed partial class BackendSerializer : ProtoBuf.Meta.TypeModel
     if (obj.GetType() != typeof(caravan.protobuf.messages.SyncLevelMessage)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.SyncLevelMessage), obj.GetType());
     // Null elements are not filtered here. Each element goes straight to the nested Write, which
     // reads its type first.
-    System.Collections.Generic.List<caravan.protobuf.messages.UserLevelProgressMetaData> tmp4 = obj.progress;
-    if (tmp4 != null)
+    System.Collections.Generic.List<caravan.protobuf.messages.UserLevelProgressMetaData> progress = obj.progress;
+    if (progress != null)
     {
-      System.Collections.Generic.List<caravan.protobuf.messages.UserLevelProgressMetaData>.Enumerator enumerator = tmp4.GetEnumerator();
+      System.Collections.Generic.List<caravan.protobuf.messages.UserLevelProgressMetaData>.Enumerator enumerator = progress.GetEnumerator();
       while (enumerator.MoveNext())
       {
-        caravan.protobuf.messages.UserLevelProgressMetaData tmp5 = enumerator.Current;
+        caravan.protobuf.messages.UserLevelProgressMetaData item = enumerator.Current;
         // Field 1 with wire type String (length-delimited) gives the header (1 << 3) | 2 = 0x0A.
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
         // StartSubItem reserves the length prefix, and EndSubItem fills it in once the nested item
         // has been written.
-        ProtoBuf.SubItemToken tmp6 = ProtoBuf.ProtoWriter.StartSubItem(tmp5, writer);
-        Write(tmp5, writer);
-        ProtoBuf.ProtoWriter.EndSubItem(tmp6, writer);
+        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+        Write(item, writer);
+        ProtoBuf.ProtoWriter.EndSubItem(token, writer);
       }
     }
     ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -153,21 +150,20 @@ public sealed partial class BackendSerializer : ProtoBuf.Meta.TypeModel
         case 1:
           {
             if (obj == null) {   obj = new caravan.protobuf.messages.SyncLevelMessage(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-            System.Collections.Generic.List<caravan.protobuf.messages.UserLevelProgressMetaData> tmp4 = obj.progress;
-            if (tmp4 == null) {   tmp4 = new System.Collections.Generic.List<caravan.protobuf.messages.UserLevelProgressMetaData>(); }
+            System.Collections.Generic.List<caravan.protobuf.messages.UserLevelProgressMetaData> progress = obj.progress;
+            if (progress == null) {   progress = new System.Collections.Generic.List<caravan.protobuf.messages.UserLevelProgressMetaData>(); }
             // The current field number is remembered so the loop below keeps consuming entries
             // only while the next header has this same number.
-            int argFieldNumber4 = reader.FieldNumber;
+            int field = reader.FieldNumber;
             do
             {
-              System.Collections.Generic.List<caravan.protobuf.messages.UserLevelProgressMetaData> tmp7 = tmp4;
-              ProtoBuf.SubItemToken key4 = ProtoBuf.ProtoReader.StartSubItem(reader);
+              ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
               // Each element is read into a new instance (default is null) rather than merged into
               // an existing one.
-              caravan.protobuf.messages.UserLevelProgressMetaData loc4 = Read(default(caravan.protobuf.messages.UserLevelProgressMetaData), reader);
-              ProtoBuf.ProtoReader.EndSubItem(key4, reader);
-              tmp7.Add(loc4);
-            } while (reader.TryReadFieldHeader(argFieldNumber4));
+              caravan.protobuf.messages.UserLevelProgressMetaData item = Read(default(caravan.protobuf.messages.UserLevelProgressMetaData), reader);
+              ProtoBuf.ProtoReader.EndSubItem(token, reader);
+              progress.Add(item);
+            } while (reader.TryReadFieldHeader(field));
             break;
           }
         default:
@@ -188,17 +184,17 @@ public sealed partial class BackendSerializer : ProtoBuf.Meta.TypeModel
   private static void Write(caravan.protobuf.messages.SyncStarChestResponseMessage obj, ProtoBuf.ProtoWriter writer)
   {
     if (obj.GetType() != typeof(caravan.protobuf.messages.SyncStarChestResponseMessage)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.SyncStarChestResponseMessage), obj.GetType());
-    long tmp4 = obj.time;
+    long time = obj.time;
     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-    ProtoBuf.ProtoWriter.WriteInt64(tmp4, writer);
+    ProtoBuf.ProtoWriter.WriteInt64(time, writer);
     // An Int32 is written as a varint. A negative success value takes 10 bytes, because it is
     // sign-extended to 64 bits; 1 takes a single byte.
-    int tmp8 = obj.success;
+    int success = obj.success;
     ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-    ProtoBuf.ProtoWriter.WriteInt32(tmp8, writer);
-    long tmp12 = obj.availableTime;
+    ProtoBuf.ProtoWriter.WriteInt32(success, writer);
+    long availableTime = obj.availableTime;
     ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-    ProtoBuf.ProtoWriter.WriteInt64(tmp12, writer);
+    ProtoBuf.ProtoWriter.WriteInt64(availableTime, writer);
     ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
   private static caravan.protobuf.messages.SyncStarChestResponseMessage Read(caravan.protobuf.messages.SyncStarChestResponseMessage obj, ProtoBuf.ProtoReader reader)
@@ -211,22 +207,19 @@ public sealed partial class BackendSerializer : ProtoBuf.Meta.TypeModel
         case 1:
           {
             if (obj == null) {   obj = new caravan.protobuf.messages.SyncStarChestResponseMessage(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-            long tmp4 = reader.ReadInt64();
-            obj.time = tmp4;
+            obj.time = reader.ReadInt64();
             break;
           }
         case 2:
           {
             if (obj == null) {   obj = new caravan.protobuf.messages.SyncStarChestResponseMessage(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-            int tmp8 = reader.ReadInt32();
-            obj.success = tmp8;
+            obj.success = reader.ReadInt32();
             break;
           }
         case 3:
           {
             if (obj == null) {   obj = new caravan.protobuf.messages.SyncStarChestResponseMessage(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-            long tmp12 = reader.ReadInt64();
-            obj.availableTime = tmp12;
+            obj.availableTime = reader.ReadInt64();
             break;
           }
         default:
@@ -247,12 +240,12 @@ public sealed partial class BackendSerializer : ProtoBuf.Meta.TypeModel
   private static void Write(caravan.protobuf.messages.TcClaimMessage obj, ProtoBuf.ProtoWriter writer)
   {
     if (obj.GetType() != typeof(caravan.protobuf.messages.TcClaimMessage)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.TcClaimMessage), obj.GetType());
-    long tmp4 = obj.eventId;
+    long eventId = obj.eventId;
     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-    ProtoBuf.ProtoWriter.WriteInt64(tmp4, writer);
-    long tmp8 = obj.teamId;
+    ProtoBuf.ProtoWriter.WriteInt64(eventId, writer);
+    long teamId = obj.teamId;
     ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-    ProtoBuf.ProtoWriter.WriteInt64(tmp8, writer);
+    ProtoBuf.ProtoWriter.WriteInt64(teamId, writer);
     ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
   private static caravan.protobuf.messages.TcClaimMessage Read(caravan.protobuf.messages.TcClaimMessage obj, ProtoBuf.ProtoReader reader)
@@ -265,15 +258,13 @@ public sealed partial class BackendSerializer : ProtoBuf.Meta.TypeModel
         case 1:
           {
             if (obj == null) {   obj = new caravan.protobuf.messages.TcClaimMessage(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-            long tmp4 = reader.ReadInt64();
-            obj.eventId = tmp4;
+            obj.eventId = reader.ReadInt64();
             break;
           }
         case 2:
           {
             if (obj == null) {   obj = new caravan.protobuf.messages.TcClaimMessage(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-            long tmp8 = reader.ReadInt64();
-            obj.teamId = tmp8;
+            obj.teamId = reader.ReadInt64();
             break;
           }
         default:
@@ -294,12 +285,12 @@ public sealed partial class BackendSerializer : ProtoBuf.Meta.TypeModel
   private static void Write(caravan.protobuf.messages.TcClaimResponseMessage obj, ProtoBuf.ProtoWriter writer)
   {
     if (obj.GetType() != typeof(caravan.protobuf.messages.TcClaimResponseMessage)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.TcClaimResponseMessage), obj.GetType());
-    int tmp4 = obj.success;
+    int success = obj.success;
     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-    ProtoBuf.ProtoWriter.WriteInt32(tmp4, writer);
-    long tmp8 = obj.eventId;
+    ProtoBuf.ProtoWriter.WriteInt32(success, writer);
+    long eventId = obj.eventId;
     ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-    ProtoBuf.ProtoWriter.WriteInt64(tmp8, writer);
+    ProtoBuf.ProtoWriter.WriteInt64(eventId, writer);
     ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
   private static caravan.protobuf.messages.TcClaimResponseMessage Read(caravan.protobuf.messages.TcClaimResponseMessage obj, ProtoBuf.ProtoReader reader)
@@ -312,15 +303,13 @@ public sealed partial class BackendSerializer : ProtoBuf.Meta.TypeModel
         case 1:
           {
             if (obj == null) {   obj = new caravan.protobuf.messages.TcClaimResponseMessage(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-            int tmp4 = reader.ReadInt32();
-            obj.success = tmp4;
+            obj.success = reader.ReadInt32();
             break;
           }
         case 2:
           {
             if (obj == null) {   obj = new caravan.protobuf.messages.TcClaimResponseMessage(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-            long tmp8 = reader.ReadInt64();
-            obj.eventId = tmp8;
+            obj.eventId = reader.ReadInt64();
             break;
           }
         default:
@@ -340,15 +329,15 @@ public sealed partial class BackendSerializer : ProtoBuf.Meta.TypeModel
   private static void Write(caravan.protobuf.messages.TcMemberInfo obj, ProtoBuf.ProtoWriter writer)
   {
     if (obj.GetType() != typeof(caravan.protobuf.messages.TcMemberInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.TcMemberInfo), obj.GetType());
-    long tmp4 = obj.id;
+    long id = obj.id;
     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-    ProtoBuf.ProtoWriter.WriteInt64(tmp4, writer);
-    int tmp8 = obj.progress;
+    ProtoBuf.ProtoWriter.WriteInt64(id, writer);
+    int progress = obj.progress;
     ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-    ProtoBuf.ProtoWriter.WriteInt32(tmp8, writer);
-    int tmp12 = obj.claimed;
+    ProtoBuf.ProtoWriter.WriteInt32(progress, writer);
+    int claimed = obj.claimed;
     ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-    ProtoBuf.ProtoWriter.WriteInt32(tmp12, writer);
+    ProtoBuf.ProtoWriter.WriteInt32(claimed, writer);
     ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
   private static caravan.protobuf.messages.TcMemberInfo Read(caravan.protobuf.messages.TcMemberInfo obj, ProtoBuf.ProtoReader reader)
@@ -361,22 +350,19 @@ public sealed partial class BackendSerializer : ProtoBuf.Meta.TypeModel
         case 1:
           {
             if (obj == null) {   obj = new caravan.protobuf.messages.TcMemberInfo(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-            long tmp4 = reader.ReadInt64();
-            obj.id = tmp4;
+            obj.id = reader.ReadInt64();
             break;
           }
         case 2:
           {
             if (obj == null) {   obj = new caravan.protobuf.messages.TcMemberInfo(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-            int tmp8 = reader.ReadInt32();
-            obj.progress = tmp8;
+            obj.progress = reader.ReadInt32();
             break;
           }
         case 3:
           {
             if (obj == null) {   obj = new caravan.protobuf.messages.TcMemberInfo(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-            int tmp12 = reader.ReadInt32();
-            obj.claimed = tmp12;
+            obj.claimed = reader.ReadInt32();
             break;
           }
         default:
@@ -397,12 +383,12 @@ public sealed partial class BackendSerializer : ProtoBuf.Meta.TypeModel
   private static void Write(caravan.protobuf.messages.TcStatusMessage obj, ProtoBuf.ProtoWriter writer)
   {
     if (obj.GetType() != typeof(caravan.protobuf.messages.TcStatusMessage)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.TcStatusMessage), obj.GetType());
-    int tmp4 = obj.eventId;
+    int eventId = obj.eventId;
     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-    ProtoBuf.ProtoWriter.WriteInt32(tmp4, writer);
-    long tmp8 = obj.teamId;
+    ProtoBuf.ProtoWriter.WriteInt32(eventId, writer);
+    long teamId = obj.teamId;
     ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-    ProtoBuf.ProtoWriter.WriteInt64(tmp8, writer);
+    ProtoBuf.ProtoWriter.WriteInt64(teamId, writer);
     ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
   private static caravan.protobuf.messages.TcStatusMessage Read(caravan.protobuf.messages.TcStatusMessage obj, ProtoBuf.ProtoReader reader)
@@ -415,15 +401,13 @@ public sealed partial class BackendSerializer : ProtoBuf.Meta.TypeModel
         case 1:
           {
             if (obj == null) {   obj = new caravan.protobuf.messages.TcStatusMessage(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-            int tmp4 = reader.ReadInt32();
-            obj.eventId = tmp4;
+            obj.eventId = reader.ReadInt32();
             break;
           }
         case 2:
           {
             if (obj == null) {   obj = new caravan.protobuf.messages.TcStatusMessage(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-            long tmp8 = reader.ReadInt64();
-            obj.teamId = tmp8;
+            obj.teamId = reader.ReadInt64();
             break;
           }
         default:
@@ -444,56 +428,56 @@ public sealed partial class BackendSerializer : ProtoBuf.Meta.TypeModel
   private static void Write(caravan.protobuf.messages.TcStatusResponseMessage obj, ProtoBuf.ProtoWriter writer)
   {
     if (obj.GetType() != typeof(caravan.protobuf.messages.TcStatusResponseMessage)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.TcStatusResponseMessage), obj.GetType());
-    int tmp4 = obj.status;
+    int status = obj.status;
     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-    ProtoBuf.ProtoWriter.WriteInt32(tmp4, writer);
-    int tmp8 = obj.eventId;
+    ProtoBuf.ProtoWriter.WriteInt32(status, writer);
+    int eventId = obj.eventId;
     ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-    ProtoBuf.ProtoWriter.WriteInt32(tmp8, writer);
-    int tmp12 = obj.progress;
+    ProtoBuf.ProtoWriter.WriteInt32(eventId, writer);
+    int progress = obj.progress;
     ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-    ProtoBuf.ProtoWriter.WriteInt32(tmp12, writer);
+    ProtoBuf.ProtoWriter.WriteInt32(progress, writer);
     // Header for field 4 as a varint: (4 << 3) | 0 = 0x20. A target of 300 is then written as 0xAC
     // 0x02.
-    int tmp16 = obj.target;
+    int target = obj.target;
     ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
-    ProtoBuf.ProtoWriter.WriteInt32(tmp16, writer);
-    caravan.protobuf.messages.TeamInfo tmp20 = obj.teamInfo;
+    ProtoBuf.ProtoWriter.WriteInt32(target, writer);
+    caravan.protobuf.messages.TeamInfo teamInfo = obj.teamInfo;
     // Team info is omitted when null. On reading, a missing field 5 leaves teamInfo as it was.
-    if (tmp20 != null)
+    if (teamInfo != null)
     {
       // Header for field 5 as length-delimited: (5 << 3) | 2 = 0x2A.
       ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
-      ProtoBuf.SubItemToken tmp21 = ProtoBuf.ProtoWriter.StartSubItem(tmp20, writer);
-      Write(tmp20, writer);
-      ProtoBuf.ProtoWriter.EndSubItem(tmp21, writer);
+      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(teamInfo, writer);
+      Write(teamInfo, writer);
+      ProtoBuf.ProtoWriter.EndSubItem(token, writer);
     }
-    System.Collections.Generic.List<caravan.protobuf.messages.TeamMemberInfo> tmp25 = obj.teamMembers;
-    if (tmp25 != null)
+    System.Collections.Generic.List<caravan.protobuf.messages.TeamMemberInfo> teamMembers = obj.teamMembers;
+    if (teamMembers != null)
     {
-      System.Collections.Generic.List<caravan.protobuf.messages.TeamMemberInfo>.Enumerator enumerator = tmp25.GetEnumerator();
+      System.Collections.Generic.List<caravan.protobuf.messages.TeamMemberInfo>.Enumerator enumerator = teamMembers.GetEnumerator();
       while (enumerator.MoveNext())
       {
-        caravan.protobuf.messages.TeamMemberInfo tmp26 = enumerator.Current;
+        caravan.protobuf.messages.TeamMemberInfo item = enumerator.Current;
         // Team members and chest members use different field numbers (6 and 7) with different
         // element types. Swapping them would make the reader parse each one with the wrong layout.
         ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, writer);
-        ProtoBuf.SubItemToken tmp27 = ProtoBuf.ProtoWriter.StartSubItem(tmp26, writer);
-        Write(tmp26, writer);
-        ProtoBuf.ProtoWriter.EndSubItem(tmp27, writer);
+        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+        Write(item, writer);
+        ProtoBuf.ProtoWriter.EndSubItem(token, writer);
       }
     }
-    System.Collections.Generic.List<caravan.protobuf.messages.TcMemberInfo> tmp31 = obj.chestMembers;
-    if (tmp31 != null)
+    System.Collections.Generic.List<caravan.protobuf.messages.TcMemberInfo> chestMembers = obj.chestMembers;
+    if (chestMembers != null)
     {
-      System.Collections.Generic.List<caravan.protobuf.messages.TcMemberInfo>.Enumerator enumerator = tmp31.GetEnumerator();
+      System.Collections.Generic.List<caravan.protobuf.messages.TcMemberInfo>.Enumerator enumerator = chestMembers.GetEnumerator();
       while (enumerator.MoveNext())
       {
-        caravan.protobuf.messages.TcMemberInfo tmp32 = enumerator.Current;
+        caravan.protobuf.messages.TcMemberInfo item = enumerator.Current;
         ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, writer);
-        ProtoBuf.SubItemToken tmp33 = ProtoBuf.ProtoWriter.StartSubItem(tmp32, writer);
-        Write(tmp32, writer);
-        ProtoBuf.ProtoWriter.EndSubItem(tmp33, writer);
+        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+        Write(item, writer);
+        ProtoBuf.ProtoWriter.EndSubItem(token, writer);
       }
     }
     ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -508,29 +492,25 @@ public sealed partial class BackendSerializer : ProtoBuf.Meta.TypeModel
         case 1:
           {
             if (obj == null) {   obj = new caravan.protobuf.messages.TcStatusResponseMessage(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-            int tmp4 = reader.ReadInt32();
-            obj.status = tmp4;
+            obj.status = reader.ReadInt32();
             break;
           }
         case 2:
           {
             if (obj == null) {   obj = new caravan.protobuf.messages.TcStatusResponseMessage(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-            int tmp8 = reader.ReadInt32();
-            obj.eventId = tmp8;
+            obj.eventId = reader.ReadInt32();
             break;
           }
         case 3:
           {
             if (obj == null) {   obj = new caravan.protobuf.messages.TcStatusResponseMessage(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-            int tmp12 = reader.ReadInt32();
-            obj.progress = tmp12;
+            obj.progress = reader.ReadInt32();
             break;
           }
         case 4:
           {
             if (obj == null) {   obj = new caravan.protobuf.messages.TcStatusResponseMessage(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-            int tmp16 = reader.ReadInt32();
-            obj.target = tmp16;
+            obj.target = reader.ReadInt32();
             break;
           }
         case 5:
@@ -538,48 +518,45 @@ public sealed partial class BackendSerializer : ProtoBuf.Meta.TypeModel
             if (obj == null) {   obj = new caravan.protobuf.messages.TcStatusResponseMessage(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
             // The existing teamInfo is passed in, so repeated field 5 entries are merged into one
             // instance.
-            caravan.protobuf.messages.TeamInfo tmp20 = obj.teamInfo;
-            ProtoBuf.SubItemToken tok21 = ProtoBuf.ProtoReader.StartSubItem(reader);
-            caravan.protobuf.messages.TeamInfo tmp20_ = Read(tmp20, reader);
-            ProtoBuf.ProtoReader.EndSubItem(tok21, reader);
-            caravan.protobuf.messages.TeamInfo tmp21 = tmp20_;
-            if (tmp21 != null) {   obj.teamInfo = tmp21; }
+            caravan.protobuf.messages.TeamInfo teamInfo = obj.teamInfo;
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+            caravan.protobuf.messages.TeamInfo merged = Read(teamInfo, reader);
+            ProtoBuf.ProtoReader.EndSubItem(token, reader);
+            if (merged != null) {   obj.teamInfo = merged; }
             break;
           }
         case 6:
           {
             if (obj == null) {   obj = new caravan.protobuf.messages.TcStatusResponseMessage(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-            System.Collections.Generic.List<caravan.protobuf.messages.TeamMemberInfo> tmp25 = obj.teamMembers;
-            if (tmp25 == null) {   tmp25 = new System.Collections.Generic.List<caravan.protobuf.messages.TeamMemberInfo>(); }
+            System.Collections.Generic.List<caravan.protobuf.messages.TeamMemberInfo> teamMembers = obj.teamMembers;
+            if (teamMembers == null) {   teamMembers = new System.Collections.Generic.List<caravan.protobuf.messages.TeamMemberInfo>(); }
             // Same run-of-entries pattern as the level list: consecutive field 6 entries are read
             // in one pass.
-            int argFieldNumber25 = reader.FieldNumber;
+            int field = reader.FieldNumber;
             do
             {
-              System.Collections.Generic.List<caravan.protobuf.messages.TeamMemberInfo> tmp28 = tmp25;
-              ProtoBuf.SubItemToken key25 = ProtoBuf.ProtoReader.StartSubItem(reader);
-              caravan.protobuf.messages.TeamMemberInfo loc25 = Read(default(caravan.protobuf.messages.TeamMemberInfo), reader);
-              ProtoBuf.ProtoReader.EndSubItem(key25, reader);
-              tmp28.Add(loc25);
-            } while (reader.TryReadFieldHeader(argFieldNumber25));
+              ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+              caravan.protobuf.messages.TeamMemberInfo item = Read(default(caravan.protobuf.messages.TeamMemberInfo), reader);
+              ProtoBuf.ProtoReader.EndSubItem(token, reader);
+              teamMembers.Add(item);
+            } while (reader.TryReadFieldHeader(field));
             break;
           }
         case 7:
           {
             if (obj == null) {   obj = new caravan.protobuf.messages.TcStatusResponseMessage(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-            System.Collections.Generic.List<caravan.protobuf.messages.TcMemberInfo> tmp31 = obj.chestMembers;
-            if (tmp31 == null) {   tmp31 = new System.Collections.Generic.List<caravan.protobuf.messages.TcMemberInfo>(); }
+            System.Collections.Generic.List<caravan.protobuf.messages.TcMemberInfo> chestMembers = obj.chestMembers;
+            if (chestMembers == null) {   chestMembers = new System.Collections.Generic.List<caravan.protobuf.messages.TcMemberInfo>(); }
             // Field 7 entries are read the same way into chest member instances, one new instance
             // per entry.
-            int argFieldNumber31 = reader.FieldNumber;
+            int field = reader.FieldNumber;
             do
             {
-              System.Collections.Generic.List<caravan.protobuf.messages.TcMemberInfo> tmp34 = tmp31;
-              ProtoBuf.SubItemToken key31 = ProtoBuf.ProtoReader.StartSubItem(reader);
-              caravan.protobuf.messages.TcMemberInfo loc31 = Read(default(caravan.protobuf.messages.TcMemberInfo), reader);
-              ProtoBuf.ProtoReader.EndSubItem(key31, reader);
-              tmp34.Add(loc31);
-            } while (reader.TryReadFieldHeader(argFieldNumber31));
+              ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+              caravan.protobuf.messages.TcMemberInfo item = Read(default(caravan.protobuf.messages.TcMemberInfo), reader);
+              ProtoBuf.ProtoReader.EndSubItem(token, reader);
+              chestMembers.Add(item);
+            } while (reader.TryReadFieldHeader(field));
             break;
           }
         default:
@@ -600,15 +577,15 @@ public sealed partial class BackendSerializer : ProtoBuf.Meta.TypeModel
   private static void Write(caravan.protobuf.messages.TeamChangeAction obj, ProtoBuf.ProtoWriter writer)
   {
     if (obj.GetType() != typeof(caravan.protobuf.messages.TeamChangeAction)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.TeamChangeAction), obj.GetType());
-    int tmp4 = obj.action;
+    int action = obj.action;
     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-    ProtoBuf.ProtoWriter.WriteInt32(tmp4, writer);
-    long tmp8 = obj.userId;
+    ProtoBuf.ProtoWriter.WriteInt32(action, writer);
+    long userId = obj.userId;
     ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-    ProtoBuf.ProtoWriter.WriteInt64(tmp8, writer);
-    long tmp12 = obj.teamId;
+    ProtoBuf.ProtoWriter.WriteInt64(userId, writer);
+    long teamId = obj.teamId;
     ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-    ProtoBuf.ProtoWriter.WriteInt64(tmp12, writer);
+    ProtoBuf.ProtoWriter.WriteInt64(teamId, writer);
     ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
 }
