@@ -10,48 +10,48 @@ public sealed partial class BackendSerializer : TypeModel
         // Only the exact type is accepted. A subclass would otherwise go out with just these base
         // fields, so any subtype throws instead.
         if (obj.GetType() != typeof(caravan.protobuf.messages.FacebookLeaderboardEntry)) TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.FacebookLeaderboardEntry), obj.GetType());
-        string tmp0 = obj.facebookId;
-        if(tmp0 != null) {
+        string facebookId = obj.facebookId;
+        if(facebookId != null) {
             ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-            ProtoWriter.WriteString(tmp0, writer);
+            ProtoWriter.WriteString(facebookId, writer);
         }
         // Level and team id are always written, even when zero. Level 0 still costs two bytes:
         // header (2 << 3) | 0 = 16, then value 0.
-        int tmp1 = obj.level;
+        int level = obj.level;
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(tmp1, writer);
-        int tmp2 = obj.teamId;
+        ProtoWriter.WriteInt32(level, writer);
+        int teamId = obj.teamId;
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(tmp2, writer);
+        ProtoWriter.WriteInt32(teamId, writer);
         // Badge, like facebookId, is written whenever it is non-null, so an empty string still
         // goes out as field 4 with length 0. Team name and nickname below are also skipped when
         // empty.
-        string tmp3 = obj.badge;
-        if(tmp3 != null) {
+        string badge = obj.badge;
+        if(badge != null) {
             ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
-            ProtoWriter.WriteString(tmp3, writer);
+            ProtoWriter.WriteString(badge, writer);
         }
-        int tmp4 = obj.score;
+        int score = obj.score;
         // A zero score is left off the wire, so the reader sees no field 5 and keeps whatever
         // value the instance already holds.
-        if(tmp4 != 0)     {
+        if(score != 0)     {
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(tmp4, writer);
+            ProtoWriter.WriteInt32(score, writer);
         }
-        string tmp5 = obj.teamName;
-        if(tmp5 != null && tmp5 != "")    {
+        string teamName = obj.teamName;
+        if(teamName != null && teamName != "")    {
             ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
-            ProtoWriter.WriteString(tmp5, writer);
+            ProtoWriter.WriteString(teamName, writer);
         }
-        string tmp6 = obj.nickname;
-        if(tmp6 != null && tmp6 != "")    {
+        string nickname = obj.nickname;
+        if(nickname != null && nickname != "")    {
             ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
-            ProtoWriter.WriteString(tmp6, writer);
+            ProtoWriter.WriteString(nickname, writer);
         }
-        int tmp7 = obj.clScore;
-        if(tmp7 != 0)     {
+        int clScore = obj.clScore;
+        if(clScore != 0)     {
             ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(tmp7, writer);
+            ProtoWriter.WriteInt32(clScore, writer);
         }
         // Unknown fields kept during Read are appended after the known ones, so a round trip
         // carries them along.
@@ -68,51 +68,47 @@ public sealed partial class BackendSerializer : TypeModel
                     // The instance is created on the first field seen and registered with the
                     // reader through NoteObject.
                     if(obj == null) ProtoReader.NoteObject(obj = new caravan.protobuf.messages.FacebookLeaderboardEntry(), reader);
-                    string tmp0 = reader.ReadString();
+                    string facebookId = reader.ReadString();
                     // A null result leaves the current value in place.
-                    if (tmp0 != null) obj.facebookId = tmp0;
+                    if (facebookId != null) obj.facebookId = facebookId;
                     break;
                 }
                 case 2: {
                     if(obj == null) ProtoReader.NoteObject(obj = new caravan.protobuf.messages.FacebookLeaderboardEntry(), reader);
-                    int tmp1 = reader.ReadInt32();
-                    obj.level = tmp1;
+                    obj.level = reader.ReadInt32();
                     break;
                 }
                 case 3: {
                     if(obj == null) ProtoReader.NoteObject(obj = new caravan.protobuf.messages.FacebookLeaderboardEntry(), reader);
-                    int tmp2 = reader.ReadInt32();
-                    obj.teamId = tmp2;
+                    obj.teamId = reader.ReadInt32();
                     break;
                 }
                 case 4: {
                     if(obj == null) ProtoReader.NoteObject(obj = new caravan.protobuf.messages.FacebookLeaderboardEntry(), reader);
-                    string tmp3 = reader.ReadString();
-                    if (tmp3 != null) obj.badge = tmp3;
+                    string badge = reader.ReadString();
+                    if (badge != null) obj.badge = badge;
                     break;
                 }
                 case 5: {
                     if(obj == null) ProtoReader.NoteObject(obj = new caravan.protobuf.messages.FacebookLeaderboardEntry(), reader);
-                    int tmp4 = reader.ReadInt32();
-                    obj.score = tmp4;
+                    obj.score = reader.ReadInt32();
                     break;
                 }
                 case 6: {
                     if(obj == null) ProtoReader.NoteObject(obj = new caravan.protobuf.messages.FacebookLeaderboardEntry(), reader);
-                    string tmp5 = reader.ReadString();
-                    if (tmp5 != null) obj.teamName = tmp5;
+                    string teamName = reader.ReadString();
+                    if (teamName != null) obj.teamName = teamName;
                     break;
                 }
                 case 7: {
                     if(obj == null) ProtoReader.NoteObject(obj = new caravan.protobuf.messages.FacebookLeaderboardEntry(), reader);
-                    string tmp6 = reader.ReadString();
-                    if (tmp6 != null) obj.nickname = tmp6;
+                    string nickname = reader.ReadString();
+                    if (nickname != null) obj.nickname = nickname;
                     break;
                 }
                 case 8: {
                     if(obj == null) ProtoReader.NoteObject(obj = new caravan.protobuf.messages.FacebookLeaderboardEntry(), reader);
-                    int tmp7 = reader.ReadInt32();
-                    obj.clScore = tmp7;
+                    obj.clScore = reader.ReadInt32();
                     break;
                 }
                 // Unrecognised field numbers are kept as extension data rather than dropped.
@@ -130,17 +126,17 @@ public sealed partial class BackendSerializer : TypeModel
     private static void Write(caravan.protobuf.messages.FriendScore obj, ProtoWriter writer)
     {
         if (obj.GetType() != typeof(caravan.protobuf.messages.FriendScore)) TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.FriendScore), obj.GetType());
-        string tmp0 = obj.facebookId;
+        string facebookId = obj.facebookId;
         // Unlike field 1 of the leaderboard entry, an empty id is skipped here as well as a null
         // one.
-        if(tmp0 != null && tmp0 != "")    {
+        if(facebookId != null && facebookId != "")    {
             ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-            ProtoWriter.WriteString(tmp0, writer);
+            ProtoWriter.WriteString(facebookId, writer);
         }
-        int tmp1 = obj.score;
-        if(tmp1 != 0)     {
+        int score = obj.score;
+        if(score != 0)     {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(tmp1, writer);
+            ProtoWriter.WriteInt32(score, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -151,14 +147,13 @@ public sealed partial class BackendSerializer : TypeModel
             switch (num) {
                 case 1: {
                     if(obj == null) ProtoReader.NoteObject(obj = new caravan.protobuf.messages.FriendScore(), reader);
-                    string tmp0 = reader.ReadString();
-                    if (tmp0 != null) obj.facebookId = tmp0;
+                    string facebookId = reader.ReadString();
+                    if (facebookId != null) obj.facebookId = facebookId;
                     break;
                 }
                 case 2: {
                     if(obj == null) ProtoReader.NoteObject(obj = new caravan.protobuf.messages.FriendScore(), reader);
-                    int tmp1 = reader.ReadInt32();
-                    obj.score = tmp1;
+                    obj.score = reader.ReadInt32();
                     break;
                 }
                 default: {
@@ -174,13 +169,13 @@ public sealed partial class BackendSerializer : TypeModel
     private static void Write(caravan.protobuf.messages.FriendsLatestLevelsMessage obj, ProtoWriter writer)
     {
         if (obj.GetType() != typeof(caravan.protobuf.messages.FriendsLatestLevelsMessage)) TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.FriendsLatestLevelsMessage), obj.GetType());
-        List<string> tmp0 = obj.fbIdList;
-        if(tmp0 != null)     {
+        List<string> fbIdList = obj.fbIdList;
+        if(fbIdList != null)     {
             // The repeated string is not packed: each id gets its own header, so three ids produce
             // three field-1 records.
-            foreach (string tmp1 in tmp0) {
+            foreach (string item in fbIdList) {
                 ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-                ProtoWriter.WriteString(tmp1, writer);
+                ProtoWriter.WriteString(item, writer);
             }
         }
         ProtoWriter.AppendExtensionData(obj, writer);
@@ -198,11 +193,10 @@ public sealed partial class BackendSerializer : TypeModel
                     }
                     // The current field number is saved so that adjacent records with the same
                     // number are read in one pass.
-                    int tmp0 = reader.FieldNumber;
+                    int field = reader.FieldNumber;
                     do {
-                        string tmp1 = reader.ReadString();
-                        list.Add(tmp1);
-                    } while(reader.TryReadFieldHeader(tmp0));
+                        list.Add(reader.ReadString());
+                    } while(reader.TryReadFieldHeader(field));
                     break;
                 }
                 default: {
@@ -218,16 +212,16 @@ public sealed partial class BackendSerializer : TypeModel
     private static void Write(caravan.protobuf.messages.FriendsLatestLevelsResponseMessage obj, ProtoWriter writer)
     {
         if (obj.GetType() != typeof(caravan.protobuf.messages.FriendsLatestLevelsResponseMessage)) TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.FriendsLatestLevelsResponseMessage), obj.GetType());
-        List<caravan.protobuf.messages.FriendScore> tmp0 = obj.latestLevels;
-        if(tmp0 != null)     {
-            foreach (caravan.protobuf.messages.FriendScore tmp1 in tmp0) {
+        List<caravan.protobuf.messages.FriendScore> latestLevels = obj.latestLevels;
+        if(latestLevels != null)     {
+            foreach (caravan.protobuf.messages.FriendScore item in latestLevels) {
                 // Nested messages are length-delimited, which is why they use WireType.String.
                 // StartSubItem and EndSubItem surround the body so that a length prefix is written
                 // for it.
                 ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-                SubItemToken tmp2 = ProtoWriter.StartSubItem(tmp1, writer);
-                Write(tmp1, writer);
-                ProtoWriter.EndSubItem(tmp2, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+                Write(item, writer);
+                ProtoWriter.EndSubItem(token, writer);
             }
         }
         ProtoWriter.AppendExtensionData(obj, writer);
@@ -243,17 +237,17 @@ public sealed partial class BackendSerializer : TypeModel
                     if(list == null) {
                         list = new List<caravan.protobuf.messages.FriendScore>();
                     }
-                    int tmp0 = reader.FieldNumber;
+                    int field = reader.FieldNumber;
                     do {
                         // StartSubItem limits the reader to this item's length, so the nested Read
                         // stops at the item's end and not at the end of the outer message.
-                        SubItemToken tmp1 = ProtoReader.StartSubItem(reader);
+                        SubItemToken token = ProtoReader.StartSubItem(reader);
                         // Passing null makes the nested Read build a new FriendScore for each
                         // item.
-                        caravan.protobuf.messages.FriendScore tmp2 = Read((caravan.protobuf.messages.FriendScore)null, reader);
-                        ProtoReader.EndSubItem(tmp1, reader);
-                        list.Add(tmp2);
-                    } while(reader.TryReadFieldHeader(tmp0));
+                        caravan.protobuf.messages.FriendScore item = Read((caravan.protobuf.messages.FriendScore)null, reader);
+                        ProtoReader.EndSubItem(token, reader);
+                        list.Add(item);
+                    } while(reader.TryReadFieldHeader(field));
                     break;
                 }
                 default: {
