@@ -20,14 +20,11 @@ public sealed partial class BackendSerializer : TypeModel
 			{
 				if (object_instance == null)
 				{
-					object instance;
-					caravan.protobuf.messages.PingResponseMessage pingResponseMessage;
-					object_instance = (pingResponseMessage = new caravan.protobuf.messages.PingResponseMessage());
-					instance = pingResponseMessage;
+					object_instance = new caravan.protobuf.messages.PingResponseMessage();
 					// NoteObject registers the new instance with the reader before any field is
 					// set, so references met later in the stream can resolve to it. Keep this call
 					// directly after construction in every branch.
-					ProtoReader.NoteObject(instance, reader);
+					ProtoReader.NoteObject(object_instance, reader);
 				}
 				long num2 = reader.ReadInt64();
 				object_instance.serverTime = num2;
@@ -37,11 +34,8 @@ public sealed partial class BackendSerializer : TypeModel
 			{
 				if (object_instance == null)
 				{
-					object instance2;
-					caravan.protobuf.messages.PingResponseMessage pingResponseMessage;
-					object_instance = (pingResponseMessage = new caravan.protobuf.messages.PingResponseMessage());
-					instance2 = pingResponseMessage;
-					ProtoReader.NoteObject(instance2, reader);
+					object_instance = new caravan.protobuf.messages.PingResponseMessage();
+					ProtoReader.NoteObject(object_instance, reader);
 				}
 				int num3 = reader.ReadInt32();
 				object_instance.syncId = num3;
@@ -51,11 +45,8 @@ public sealed partial class BackendSerializer : TypeModel
 			{
 				if (object_instance == null)
 				{
-					object instance3;
-					caravan.protobuf.messages.PingResponseMessage pingResponseMessage;
-					object_instance = (pingResponseMessage = new caravan.protobuf.messages.PingResponseMessage());
-					instance3 = pingResponseMessage;
-					ProtoReader.NoteObject(instance3, reader);
+					object_instance = new caravan.protobuf.messages.PingResponseMessage();
+					ProtoReader.NoteObject(object_instance, reader);
 				}
 				string value = reader.ReadString();
 				// A field that is absent or null leaves the existing value in place. This matters
@@ -70,11 +61,8 @@ public sealed partial class BackendSerializer : TypeModel
 			{
 				if (object_instance == null)
 				{
-					object instance4;
-					caravan.protobuf.messages.PingResponseMessage pingResponseMessage;
-					object_instance = (pingResponseMessage = new caravan.protobuf.messages.PingResponseMessage());
-					instance4 = pingResponseMessage;
-					ProtoReader.NoteObject(instance4, reader);
+					object_instance = new caravan.protobuf.messages.PingResponseMessage();
+					ProtoReader.NoteObject(object_instance, reader);
 				}
 				int num4 = reader.ReadInt32();
 				object_instance.command = num4;
@@ -86,11 +74,8 @@ public sealed partial class BackendSerializer : TypeModel
 			// it is written back out.
 			if (object_instance == null)
 			{
-				object instance5;
-				caravan.protobuf.messages.PingResponseMessage pingResponseMessage;
-				object_instance = (pingResponseMessage = new caravan.protobuf.messages.PingResponseMessage());
-				instance5 = pingResponseMessage;
-				ProtoReader.NoteObject(instance5, reader);
+				object_instance = new caravan.protobuf.messages.PingResponseMessage();
+				ProtoReader.NoteObject(object_instance, reader);
 			}
 			// The instance must exist before this call, because the unknown field's bytes are
 			// stored on the object itself.
@@ -100,11 +85,8 @@ public sealed partial class BackendSerializer : TypeModel
 		// instance here instead of null.
 		if (object_instance == null)
 		{
-			object instance6;
-			caravan.protobuf.messages.PingResponseMessage pingResponseMessage;
-			object_instance = (pingResponseMessage = new caravan.protobuf.messages.PingResponseMessage());
-			instance6 = pingResponseMessage;
-			ProtoReader.NoteObject(instance6, reader);
+			object_instance = new caravan.protobuf.messages.PingResponseMessage();
+			ProtoReader.NoteObject(object_instance, reader);
 		}
 		return object_instance;
 	}
@@ -173,11 +155,8 @@ public sealed partial class BackendSerializer : TypeModel
 			{
 				if (object_instance == null)
 				{
-					object instance;
-					caravan.protobuf.messages.PlayersLeaderboardEntry playersLeaderboardEntry;
-					object_instance = (playersLeaderboardEntry = new caravan.protobuf.messages.PlayersLeaderboardEntry());
-					instance = playersLeaderboardEntry;
-					ProtoReader.NoteObject(instance, reader);
+					object_instance = new caravan.protobuf.messages.PlayersLeaderboardEntry();
+					ProtoReader.NoteObject(object_instance, reader);
 				}
 				int num2 = reader.ReadInt32();
 				object_instance.score = num2;
@@ -187,11 +166,8 @@ public sealed partial class BackendSerializer : TypeModel
 			{
 				if (object_instance == null)
 				{
-					object instance2;
-					caravan.protobuf.messages.PlayersLeaderboardEntry playersLeaderboardEntry;
-					object_instance = (playersLeaderboardEntry = new caravan.protobuf.messages.PlayersLeaderboardEntry());
-					instance2 = playersLeaderboardEntry;
-					ProtoReader.NoteObject(instance2, reader);
+					object_instance = new caravan.protobuf.messages.PlayersLeaderboardEntry();
+					ProtoReader.NoteObject(object_instance, reader);
 				}
 				int num3 = reader.ReadInt32();
 				object_instance.clScore = num3;
@@ -201,11 +177,8 @@ public sealed partial class BackendSerializer : TypeModel
 			{
 				if (object_instance == null)
 				{
-					object instance3;
-					caravan.protobuf.messages.PlayersLeaderboardEntry playersLeaderboardEntry;
-					object_instance = (playersLeaderboardEntry = new caravan.protobuf.messages.PlayersLeaderboardEntry());
-					instance3 = playersLeaderboardEntry;
-					ProtoReader.NoteObject(instance3, reader);
+					object_instance = new caravan.protobuf.messages.PlayersLeaderboardEntry();
+					ProtoReader.NoteObject(object_instance, reader);
 				}
 				string value = reader.ReadString();
 				if (value != null)
@@ -218,11 +191,8 @@ public sealed partial class BackendSerializer : TypeModel
 			{
 				if (object_instance == null)
 				{
-					object instance4;
-					caravan.protobuf.messages.PlayersLeaderboardEntry playersLeaderboardEntry;
-					object_instance = (playersLeaderboardEntry = new caravan.protobuf.messages.PlayersLeaderboardEntry());
-					instance4 = playersLeaderboardEntry;
-					ProtoReader.NoteObject(instance4, reader);
+					object_instance = new caravan.protobuf.messages.PlayersLeaderboardEntry();
+					ProtoReader.NoteObject(object_instance, reader);
 				}
 				int num4 = reader.ReadInt32();
 				object_instance.teamId = num4;
@@ -232,11 +202,8 @@ public sealed partial class BackendSerializer : TypeModel
 			{
 				if (object_instance == null)
 				{
-					object instance5;
-					caravan.protobuf.messages.PlayersLeaderboardEntry playersLeaderboardEntry;
-					object_instance = (playersLeaderboardEntry = new caravan.protobuf.messages.PlayersLeaderboardEntry());
-					instance5 = playersLeaderboardEntry;
-					ProtoReader.NoteObject(instance5, reader);
+					object_instance = new caravan.protobuf.messages.PlayersLeaderboardEntry();
+					ProtoReader.NoteObject(object_instance, reader);
 				}
 				string value2 = reader.ReadString();
 				if (value2 != null)
@@ -249,11 +216,8 @@ public sealed partial class BackendSerializer : TypeModel
 			{
 				if (object_instance == null)
 				{
-					object instance6;
-					caravan.protobuf.messages.PlayersLeaderboardEntry playersLeaderboardEntry;
-					object_instance = (playersLeaderboardEntry = new caravan.protobuf.messages.PlayersLeaderboardEntry());
-					instance6 = playersLeaderboardEntry;
-					ProtoReader.NoteObject(instance6, reader);
+					object_instance = new caravan.protobuf.messages.PlayersLeaderboardEntry();
+					ProtoReader.NoteObject(object_instance, reader);
 				}
 				string value3 = reader.ReadString();
 				if (value3 != null)
@@ -266,11 +230,8 @@ public sealed partial class BackendSerializer : TypeModel
 			{
 				if (object_instance == null)
 				{
-					object instance7;
-					caravan.protobuf.messages.PlayersLeaderboardEntry playersLeaderboardEntry;
-					object_instance = (playersLeaderboardEntry = new caravan.protobuf.messages.PlayersLeaderboardEntry());
-					instance7 = playersLeaderboardEntry;
-					ProtoReader.NoteObject(instance7, reader);
+					object_instance = new caravan.protobuf.messages.PlayersLeaderboardEntry();
+					ProtoReader.NoteObject(object_instance, reader);
 				}
 				// updateTime and userId are 64-bit on the wire. Reading either one as Int32 would
 				// break for values above 2147483647.
@@ -282,11 +243,8 @@ public sealed partial class BackendSerializer : TypeModel
 			{
 				if (object_instance == null)
 				{
-					object instance8;
-					caravan.protobuf.messages.PlayersLeaderboardEntry playersLeaderboardEntry;
-					object_instance = (playersLeaderboardEntry = new caravan.protobuf.messages.PlayersLeaderboardEntry());
-					instance8 = playersLeaderboardEntry;
-					ProtoReader.NoteObject(instance8, reader);
+					object_instance = new caravan.protobuf.messages.PlayersLeaderboardEntry();
+					ProtoReader.NoteObject(object_instance, reader);
 				}
 				long num6 = reader.ReadInt64();
 				object_instance.userId = num6;
@@ -295,21 +253,15 @@ public sealed partial class BackendSerializer : TypeModel
 			}
 			if (object_instance == null)
 			{
-				object instance9;
-				caravan.protobuf.messages.PlayersLeaderboardEntry playersLeaderboardEntry;
-				object_instance = (playersLeaderboardEntry = new caravan.protobuf.messages.PlayersLeaderboardEntry());
-				instance9 = playersLeaderboardEntry;
-				ProtoReader.NoteObject(instance9, reader);
+				object_instance = new caravan.protobuf.messages.PlayersLeaderboardEntry();
+				ProtoReader.NoteObject(object_instance, reader);
 			}
 			reader.AppendExtensionData(object_instance);
 		}
 		if (object_instance == null)
 		{
-			object instance10;
-			caravan.protobuf.messages.PlayersLeaderboardEntry playersLeaderboardEntry;
-			object_instance = (playersLeaderboardEntry = new caravan.protobuf.messages.PlayersLeaderboardEntry());
-			instance10 = playersLeaderboardEntry;
-			ProtoReader.NoteObject(instance10, reader);
+			object_instance = new caravan.protobuf.messages.PlayersLeaderboardEntry();
+			ProtoReader.NoteObject(object_instance, reader);
 		}
 		return object_instance;
 	}
@@ -351,11 +303,8 @@ public sealed partial class BackendSerializer : TypeModel
 			{
 				if (object_instance == null)
 				{
-					object instance;
-					caravan.protobuf.messages.RemoteCoins remoteCoins;
-					object_instance = (remoteCoins = new caravan.protobuf.messages.RemoteCoins());
-					instance = remoteCoins;
-					ProtoReader.NoteObject(instance, reader);
+					object_instance = new caravan.protobuf.messages.RemoteCoins();
+					ProtoReader.NoteObject(object_instance, reader);
 				}
 				string value = reader.ReadString();
 				if (value != null)
@@ -368,11 +317,8 @@ public sealed partial class BackendSerializer : TypeModel
 			{
 				if (object_instance == null)
 				{
-					object instance2;
-					caravan.protobuf.messages.RemoteCoins remoteCoins;
-					object_instance = (remoteCoins = new caravan.protobuf.messages.RemoteCoins());
-					instance2 = remoteCoins;
-					ProtoReader.NoteObject(instance2, reader);
+					object_instance = new caravan.protobuf.messages.RemoteCoins();
+					ProtoReader.NoteObject(object_instance, reader);
 				}
 				int num2 = reader.ReadInt32();
 				object_instance.No = num2;
@@ -382,11 +328,8 @@ public sealed partial class BackendSerializer : TypeModel
 			{
 				if (object_instance == null)
 				{
-					object instance3;
-					caravan.protobuf.messages.RemoteCoins remoteCoins;
-					object_instance = (remoteCoins = new caravan.protobuf.messages.RemoteCoins());
-					instance3 = remoteCoins;
-					ProtoReader.NoteObject(instance3, reader);
+					object_instance = new caravan.protobuf.messages.RemoteCoins();
+					ProtoReader.NoteObject(object_instance, reader);
 				}
 				int num3 = reader.ReadInt32();
 				object_instance.Amount = num3;
@@ -396,11 +339,8 @@ public sealed partial class BackendSerializer : TypeModel
 			{
 				if (object_instance == null)
 				{
-					object instance4;
-					caravan.protobuf.messages.RemoteCoins remoteCoins;
-					object_instance = (remoteCoins = new caravan.protobuf.messages.RemoteCoins());
-					instance4 = remoteCoins;
-					ProtoReader.NoteObject(instance4, reader);
+					object_instance = new caravan.protobuf.messages.RemoteCoins();
+					ProtoReader.NoteObject(object_instance, reader);
 				}
 				int num4 = reader.ReadInt32();
 				object_instance.LifeTime = num4;
@@ -409,21 +349,15 @@ public sealed partial class BackendSerializer : TypeModel
 			}
 			if (object_instance == null)
 			{
-				object instance5;
-				caravan.protobuf.messages.RemoteCoins remoteCoins;
-				object_instance = (remoteCoins = new caravan.protobuf.messages.RemoteCoins());
-				instance5 = remoteCoins;
-				ProtoReader.NoteObject(instance5, reader);
+				object_instance = new caravan.protobuf.messages.RemoteCoins();
+				ProtoReader.NoteObject(object_instance, reader);
 			}
 			reader.AppendExtensionData(object_instance);
 		}
 		if (object_instance == null)
 		{
-			object instance6;
-			caravan.protobuf.messages.RemoteCoins remoteCoins;
-			object_instance = (remoteCoins = new caravan.protobuf.messages.RemoteCoins());
-			instance6 = remoteCoins;
-			ProtoReader.NoteObject(instance6, reader);
+			object_instance = new caravan.protobuf.messages.RemoteCoins();
+			ProtoReader.NoteObject(object_instance, reader);
 		}
 		return object_instance;
 	}
@@ -458,11 +392,8 @@ public sealed partial class BackendSerializer : TypeModel
 			{
 				if (object_instance == null)
 				{
-					object instance;
-					caravan.protobuf.messages.RemoteConfigData remoteConfigData;
-					object_instance = (remoteConfigData = new caravan.protobuf.messages.RemoteConfigData());
-					instance = remoteConfigData;
-					ProtoReader.NoteObject(instance, reader);
+					object_instance = new caravan.protobuf.messages.RemoteConfigData();
+					ProtoReader.NoteObject(object_instance, reader);
 				}
 				int num2 = reader.ReadInt32();
 				object_instance.version = num2;
@@ -472,11 +403,8 @@ public sealed partial class BackendSerializer : TypeModel
 			{
 				if (object_instance == null)
 				{
-					object instance2;
-					caravan.protobuf.messages.RemoteConfigData remoteConfigData;
-					object_instance = (remoteConfigData = new caravan.protobuf.messages.RemoteConfigData());
-					instance2 = remoteConfigData;
-					ProtoReader.NoteObject(instance2, reader);
+					object_instance = new caravan.protobuf.messages.RemoteConfigData();
+					ProtoReader.NoteObject(object_instance, reader);
 				}
 				string value = reader.ReadString();
 				if (value != null)
@@ -488,21 +416,15 @@ public sealed partial class BackendSerializer : TypeModel
 			}
 			if (object_instance == null)
 			{
-				object instance3;
-				caravan.protobuf.messages.RemoteConfigData remoteConfigData;
-				object_instance = (remoteConfigData = new caravan.protobuf.messages.RemoteConfigData());
-				instance3 = remoteConfigData;
-				ProtoReader.NoteObject(instance3, reader);
+				object_instance = new caravan.protobuf.messages.RemoteConfigData();
+				ProtoReader.NoteObject(object_instance, reader);
 			}
 			reader.AppendExtensionData(object_instance);
 		}
 		if (object_instance == null)
 		{
-			object instance4;
-			caravan.protobuf.messages.RemoteConfigData remoteConfigData;
-			object_instance = (remoteConfigData = new caravan.protobuf.messages.RemoteConfigData());
-			instance4 = remoteConfigData;
-			ProtoReader.NoteObject(instance4, reader);
+			object_instance = new caravan.protobuf.messages.RemoteConfigData();
+			ProtoReader.NoteObject(object_instance, reader);
 		}
 		return object_instance;
 	}
@@ -538,11 +460,8 @@ public sealed partial class BackendSerializer : TypeModel
 			{
 				if (object_instance == null)
 				{
-					object instance;
-					caravan.protobuf.messages.RemotePurchase remotePurchase;
-					object_instance = (remotePurchase = new caravan.protobuf.messages.RemotePurchase());
-					instance = remotePurchase;
-					ProtoReader.NoteObject(instance, reader);
+					object_instance = new caravan.protobuf.messages.RemotePurchase();
+					ProtoReader.NoteObject(object_instance, reader);
 				}
 				string value = reader.ReadString();
 				if (value != null)
@@ -555,11 +474,8 @@ public sealed partial class BackendSerializer : TypeModel
 			{
 				if (object_instance == null)
 				{
-					object instance2;
-					caravan.protobuf.messages.RemotePurchase remotePurchase;
-					object_instance = (remotePurchase = new caravan.protobuf.messages.RemotePurchase());
-					instance2 = remotePurchase;
-					ProtoReader.NoteObject(instance2, reader);
+					object_instance = new caravan.protobuf.messages.RemotePurchase();
+					ProtoReader.NoteObject(object_instance, reader);
 				}
 				int num2 = reader.ReadInt32();
 				object_instance.Amount = num2;
@@ -569,11 +485,8 @@ public sealed partial class BackendSerializer : TypeModel
 			{
 				if (object_instance == null)
 				{
-					object instance3;
-					caravan.protobuf.messages.RemotePurchase remotePurchase;
-					object_instance = (remotePurchase = new caravan.protobuf.messages.RemotePurchase());
-					instance3 = remotePurchase;
-					ProtoReader.NoteObject(instance3, reader);
+					object_instance = new caravan.protobuf.messages.RemotePurchase();
+					ProtoReader.NoteObject(object_instance, reader);
 				}
 				int num3 = reader.ReadInt32();
 				object_instance.Count = num3;
@@ -582,21 +495,15 @@ public sealed partial class BackendSerializer : TypeModel
 			}
 			if (object_instance == null)
 			{
-				object instance4;
-				caravan.protobuf.messages.RemotePurchase remotePurchase;
-				object_instance = (remotePurchase = new caravan.protobuf.messages.RemotePurchase());
-				instance4 = remotePurchase;
-				ProtoReader.NoteObject(instance4, reader);
+				object_instance = new caravan.protobuf.messages.RemotePurchase();
+				ProtoReader.NoteObject(object_instance, reader);
 			}
 			reader.AppendExtensionData(object_instance);
 		}
 		if (object_instance == null)
 		{
-			object instance5;
-			caravan.protobuf.messages.RemotePurchase remotePurchase;
-			object_instance = (remotePurchase = new caravan.protobuf.messages.RemotePurchase());
-			instance5 = remotePurchase;
-			ProtoReader.NoteObject(instance5, reader);
+			object_instance = new caravan.protobuf.messages.RemotePurchase();
+			ProtoReader.NoteObject(object_instance, reader);
 		}
 		return object_instance;
 	}
@@ -651,13 +558,10 @@ public sealed partial class BackendSerializer : TypeModel
 			{
 			case 1:
 			{
-				object instance;
-				caravan.protobuf.messages.RemoteSaleData remoteSaleData;
 				if (object_instance == null)
 				{
-					object_instance = (remoteSaleData = new caravan.protobuf.messages.RemoteSaleData());
-					instance = remoteSaleData;
-					ProtoReader.NoteObject(instance, reader);
+					object_instance = new caravan.protobuf.messages.RemoteSaleData();
+					ProtoReader.NoteObject(object_instance, reader);
 				}
 				int num2 = reader.ReadInt32();
 				object_instance.version = num2;
@@ -665,14 +569,11 @@ public sealed partial class BackendSerializer : TypeModel
 			}
 			case 2:
 			{
-				object instance2;
-				caravan.protobuf.messages.RemoteSaleData remoteSaleData;
 				List<caravan.protobuf.messages.RemotePurchase> list;
 				if (object_instance == null)
 				{
-					object_instance = (remoteSaleData = new caravan.protobuf.messages.RemoteSaleData());
-					instance2 = remoteSaleData;
-					ProtoReader.NoteObject(instance2, reader);
+					object_instance = new caravan.protobuf.messages.RemoteSaleData();
+					ProtoReader.NoteObject(object_instance, reader);
 				}
 				if ((list = object_instance.purchases) == null)
 				{
@@ -696,14 +597,11 @@ public sealed partial class BackendSerializer : TypeModel
 			}
 			case 3:
 			{
-				object instance3;
-				caravan.protobuf.messages.RemoteSaleData remoteSaleData;
 				List<caravan.protobuf.messages.RemoteCoins> list3;
 				if (object_instance == null)
 				{
-					object_instance = (remoteSaleData = new caravan.protobuf.messages.RemoteSaleData());
-					instance3 = remoteSaleData;
-					ProtoReader.NoteObject(instance3, reader);
+					object_instance = new caravan.protobuf.messages.RemoteSaleData();
+					ProtoReader.NoteObject(object_instance, reader);
 				}
 				if ((list3 = object_instance.coins) == null)
 				{
@@ -724,21 +622,15 @@ public sealed partial class BackendSerializer : TypeModel
 			}
 			if (object_instance == null)
 			{
-				object instance4;
-				caravan.protobuf.messages.RemoteSaleData remoteSaleData;
-				object_instance = (remoteSaleData = new caravan.protobuf.messages.RemoteSaleData());
-				instance4 = remoteSaleData;
-				ProtoReader.NoteObject(instance4, reader);
+				object_instance = new caravan.protobuf.messages.RemoteSaleData();
+				ProtoReader.NoteObject(object_instance, reader);
 			}
 			reader.AppendExtensionData(object_instance);
 		}
 		if (object_instance == null)
 		{
-			object instance5;
-			caravan.protobuf.messages.RemoteSaleData remoteSaleData;
-			object_instance = (remoteSaleData = new caravan.protobuf.messages.RemoteSaleData());
-			instance5 = remoteSaleData;
-			ProtoReader.NoteObject(instance5, reader);
+			object_instance = new caravan.protobuf.messages.RemoteSaleData();
+			ProtoReader.NoteObject(object_instance, reader);
 		}
 		return object_instance;
 	}
@@ -775,13 +667,10 @@ public sealed partial class BackendSerializer : TypeModel
 			{
 			case 1:
 			{
-				object instance;
-				caravan.protobuf.messages.ReportChatMessage reportChatMessage;
 				if (object_instance == null)
 				{
-					object_instance = (reportChatMessage = new caravan.protobuf.messages.ReportChatMessage());
-					instance = reportChatMessage;
-					ProtoReader.NoteObject(instance, reader);
+					object_instance = new caravan.protobuf.messages.ReportChatMessage();
+					ProtoReader.NoteObject(object_instance, reader);
 				}
 				int num2 = reader.ReadInt32();
 				object_instance.teamNo = num2;
@@ -789,14 +678,11 @@ public sealed partial class BackendSerializer : TypeModel
 			}
 			case 2:
 			{
-				object instance2;
-				caravan.protobuf.messages.ReportChatMessage reportChatMessage;
 				List<string> list;
 				if (object_instance == null)
 				{
-					object_instance = (reportChatMessage = new caravan.protobuf.messages.ReportChatMessage());
-					instance2 = reportChatMessage;
-					ProtoReader.NoteObject(instance2, reader);
+					object_instance = new caravan.protobuf.messages.ReportChatMessage();
+					ProtoReader.NoteObject(object_instance, reader);
 				}
 				if ((list = object_instance.chatIdList) == null)
 				{
@@ -815,21 +701,15 @@ public sealed partial class BackendSerializer : TypeModel
 			}
 			if (object_instance == null)
 			{
-				object instance3;
-				caravan.protobuf.messages.ReportChatMessage reportChatMessage;
-				object_instance = (reportChatMessage = new caravan.protobuf.messages.ReportChatMessage());
-				instance3 = reportChatMessage;
-				ProtoReader.NoteObject(instance3, reader);
+				object_instance = new caravan.protobuf.messages.ReportChatMessage();
+				ProtoReader.NoteObject(object_instance, reader);
 			}
 			reader.AppendExtensionData(object_instance);
 		}
 		if (object_instance == null)
 		{
-			object instance4;
-			caravan.protobuf.messages.ReportChatMessage reportChatMessage;
-			object_instance = (reportChatMessage = new caravan.protobuf.messages.ReportChatMessage());
-			instance4 = reportChatMessage;
-			ProtoReader.NoteObject(instance4, reader);
+			object_instance = new caravan.protobuf.messages.ReportChatMessage();
+			ProtoReader.NoteObject(object_instance, reader);
 		}
 		return object_instance;
 	}
@@ -858,13 +738,10 @@ public sealed partial class BackendSerializer : TypeModel
 			{
 			case 1:
 			{
-				object instance;
-				caravan.protobuf.messages.ReportChatResponseMessage reportChatResponseMessage;
 				if (object_instance == null)
 				{
-					object_instance = (reportChatResponseMessage = new caravan.protobuf.messages.ReportChatResponseMessage());
-					instance = reportChatResponseMessage;
-					ProtoReader.NoteObject(instance, reader);
+					object_instance = new caravan.protobuf.messages.ReportChatResponseMessage();
+					ProtoReader.NoteObject(object_instance, reader);
 				}
 				int num2 = reader.ReadInt32();
 				object_instance.success = num2;
@@ -872,13 +749,10 @@ public sealed partial class BackendSerializer : TypeModel
 			}
 			case 2:
 			{
-				object instance2;
-				caravan.protobuf.messages.ReportChatResponseMessage reportChatResponseMessage;
 				if (object_instance == null)
 				{
-					object_instance = (reportChatResponseMessage = new caravan.protobuf.messages.ReportChatResponseMessage());
-					instance2 = reportChatResponseMessage;
-					ProtoReader.NoteObject(instance2, reader);
+					object_instance = new caravan.protobuf.messages.ReportChatResponseMessage();
+					ProtoReader.NoteObject(object_instance, reader);
 				}
 				int num3 = reader.ReadInt32();
 				object_instance.reportCount = num3;
@@ -887,21 +761,15 @@ public sealed partial class BackendSerializer : TypeModel
 			}
 			if (object_instance == null)
 			{
-				object instance3;
-				caravan.protobuf.messages.ReportChatResponseMessage reportChatResponseMessage;
-				object_instance = (reportChatResponseMessage = new caravan.protobuf.messages.ReportChatResponseMessage());
-				instance3 = reportChatResponseMessage;
-				ProtoReader.NoteObject(instance3, reader);
+				object_instance = new caravan.protobuf.messages.ReportChatResponseMessage();
+				ProtoReader.NoteObject(object_instance, reader);
 			}
 			reader.AppendExtensionData(object_instance);
 		}
 		if (object_instance == null)
 		{
-			object instance4;
-			caravan.protobuf.messages.ReportChatResponseMessage reportChatResponseMessage;
-			object_instance = (reportChatResponseMessage = new caravan.protobuf.messages.ReportChatResponseMessage());
-			instance4 = reportChatResponseMessage;
-			ProtoReader.NoteObject(instance4, reader);
+			object_instance = new caravan.protobuf.messages.ReportChatResponseMessage();
+			ProtoReader.NoteObject(object_instance, reader);
 		}
 		return object_instance;
 	}
