@@ -21,10 +21,10 @@ public sealed partial class BackendSerializer : TypeModel {
                     SubItemToken token = ProtoReader.StartSubItem(source);
                     // Reads into the current user, so a nested user message merges into an
                     // existing object rather than replacing it.
-                    var tmp = Read(instance.user, source);
+                    var user = Read(instance.user, source);
                     ProtoReader.EndSubItem(token, source);
                     // A null result leaves the previous user in place.
-                    if (tmp != null) instance.user = tmp;
+                    if (user != null) instance.user = user;
                     continue;
                 case 2:
                     if (instance == null) { instance = new caravan.protobuf.messages.Request(); ProtoReader.NoteObject(instance, source); }
@@ -50,8 +50,8 @@ public sealed partial class BackendSerializer : TypeModel {
                 case 4:
                     if (instance == null) { instance = new caravan.protobuf.messages.Request(); ProtoReader.NoteObject(instance, source); }
                     {
-                        var tmp_7 = source.ReadString();
-                        if (tmp_7 != null) instance.deviceId = tmp_7;
+                        var deviceId = source.ReadString();
+                        if (deviceId != null) instance.deviceId = deviceId;
                     }
                     continue;
                 case 5:
@@ -225,8 +225,8 @@ public sealed partial class BackendSerializer : TypeModel {
                 case 4:
                     if (instance == null) { instance = new caravan.protobuf.messages.Response(); ProtoReader.NoteObject(instance, source); }
                     {
-                        var tmp_8 = source.ReadString();
-                        if (tmp_8 != null) instance.lastDeviceId = tmp_8;
+                        var lastDeviceId = source.ReadString();
+                        if (lastDeviceId != null) instance.lastDeviceId = lastDeviceId;
                     }
                     continue;
             }
@@ -340,8 +340,8 @@ public sealed partial class BackendSerializer : TypeModel {
                 case 1:
                     if (instance == null) { instance = new caravan.protobuf.messages.SendLogFileMessage(); ProtoReader.NoteObject(instance, source); }
                     {
-                        var tmp_11 = source.ReadString();
-                        if (tmp_11 != null) instance.filename = tmp_11;
+                        var filename = source.ReadString();
+                        if (filename != null) instance.filename = filename;
                     }
                     continue;
                 case 2:
@@ -351,8 +351,8 @@ public sealed partial class BackendSerializer : TypeModel {
                         // repeated field 2, or a pre-filled instance passed in, gives the
                         // concatenation rather than the last value. For example, 3 bytes then 2
                         // bytes yield a 5-byte body.
-                        var tmp_12 = ProtoReader.AppendBytes(instance.body, source);
-                        if (tmp_12 != null) instance.body = tmp_12;
+                        var body = ProtoReader.AppendBytes(instance.body, source);
+                        if (body != null) instance.body = body;
                     }
                     continue;
             }
@@ -549,29 +549,29 @@ public sealed partial class BackendSerializer : TypeModel {
                 case 1:
                     if (instance == null) { instance = new caravan.protobuf.messages.SendTicketMessage(); ProtoReader.NoteObject(instance, source); }
                     {
-                        var tmp_20 = source.ReadString();
-                        if (tmp_20 != null) instance.subject = tmp_20;
+                        var subject = source.ReadString();
+                        if (subject != null) instance.subject = subject;
                     }
                     continue;
                 case 2:
                     if (instance == null) { instance = new caravan.protobuf.messages.SendTicketMessage(); ProtoReader.NoteObject(instance, source); }
                     {
-                        var tmp_21 = source.ReadString();
-                        if (tmp_21 != null) instance.body = tmp_21;
+                        var body = source.ReadString();
+                        if (body != null) instance.body = body;
                     }
                     continue;
                 case 3:
                     if (instance == null) { instance = new caravan.protobuf.messages.SendTicketMessage(); ProtoReader.NoteObject(instance, source); }
                     {
-                        var tmp_22 = source.ReadString();
-                        if (tmp_22 != null) instance.language = tmp_22;
+                        var language = source.ReadString();
+                        if (language != null) instance.language = language;
                     }
                     continue;
                 case 4:
                     if (instance == null) { instance = new caravan.protobuf.messages.SendTicketMessage(); ProtoReader.NoteObject(instance, source); }
                     {
-                        var tmp_23 = source.ReadString();
-                        if (tmp_23 != null) instance.device = tmp_23;
+                        var device = source.ReadString();
+                        if (device != null) instance.device = device;
                     }
                     continue;
                 case 5:
@@ -579,29 +579,29 @@ public sealed partial class BackendSerializer : TypeModel {
                     {
                         // Appends onto any logFile already on the instance, the same as
                         // SendLogFileMessage.body.
-                        var tmp_24 = ProtoReader.AppendBytes(instance.logFile, source);
-                        if (tmp_24 != null) instance.logFile = tmp_24;
+                        var logFile = ProtoReader.AppendBytes(instance.logFile, source);
+                        if (logFile != null) instance.logFile = logFile;
                     }
                     continue;
                 case 6:
                     if (instance == null) { instance = new caravan.protobuf.messages.SendTicketMessage(); ProtoReader.NoteObject(instance, source); }
                     {
-                        var tmp_25 = source.ReadString();
-                        if (tmp_25 != null) instance.platform = tmp_25;
+                        var platform = source.ReadString();
+                        if (platform != null) instance.platform = platform;
                     }
                     continue;
                 case 7:
                     if (instance == null) { instance = new caravan.protobuf.messages.SendTicketMessage(); ProtoReader.NoteObject(instance, source); }
                     {
-                        var tmp_26 = source.ReadString();
-                        if (tmp_26 != null) instance.email = tmp_26;
+                        var email = source.ReadString();
+                        if (email != null) instance.email = email;
                     }
                     continue;
                 case 8:
                     if (instance == null) { instance = new caravan.protobuf.messages.SendTicketMessage(); ProtoReader.NoteObject(instance, source); }
                     {
-                        var tmp_27 = source.ReadString();
-                        if (tmp_27 != null) instance.lastUnlockedLevel = tmp_27;
+                        var lastUnlockedLevel = source.ReadString();
+                        if (lastUnlockedLevel != null) instance.lastUnlockedLevel = lastUnlockedLevel;
                     }
                     continue;
                 case 9:
@@ -611,22 +611,22 @@ public sealed partial class BackendSerializer : TypeModel {
                 case 10:
                     if (instance == null) { instance = new caravan.protobuf.messages.SendTicketMessage(); ProtoReader.NoteObject(instance, source); }
                     {
-                        var tmp_29 = source.ReadString();
-                        if (tmp_29 != null) instance.version = tmp_29;
+                        var version = source.ReadString();
+                        if (version != null) instance.version = version;
                     }
                     continue;
                 case 11:
                     if (instance == null) { instance = new caravan.protobuf.messages.SendTicketMessage(); ProtoReader.NoteObject(instance, source); }
                     {
-                        var tmp_30 = source.ReadString();
-                        if (tmp_30 != null) instance.name = tmp_30;
+                        var name = source.ReadString();
+                        if (name != null) instance.name = name;
                     }
                     continue;
                 case 12:
                     if (instance == null) { instance = new caravan.protobuf.messages.SendTicketMessage(); ProtoReader.NoteObject(instance, source); }
                     {
-                        var tmp_31 = source.ReadString();
-                        if (tmp_31 != null) instance.device_id = tmp_31;
+                        var device_id = source.ReadString();
+                        if (device_id != null) instance.device_id = device_id;
                     }
                     continue;
                 case 13:
@@ -640,15 +640,15 @@ public sealed partial class BackendSerializer : TypeModel {
                 case 15:
                     if (instance == null) { instance = new caravan.protobuf.messages.SendTicketMessage(); ProtoReader.NoteObject(instance, source); }
                     {
-                        var tmp_34 = source.ReadString();
-                        if (tmp_34 != null) instance.team_name = tmp_34;
+                        var team_name = source.ReadString();
+                        if (team_name != null) instance.team_name = team_name;
                     }
                     continue;
                 case 16:
                     if (instance == null) { instance = new caravan.protobuf.messages.SendTicketMessage(); ProtoReader.NoteObject(instance, source); }
                     {
-                        var tmp_35 = source.ReadString();
-                        if (tmp_35 != null) instance.nick_name = tmp_35;
+                        var nick_name = source.ReadString();
+                        if (nick_name != null) instance.nick_name = nick_name;
                     }
                     continue;
             }
