@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.IO.IsolatedStorage;
 
 using ProtoBuf.Meta;
 
@@ -70,9 +69,6 @@ public sealed partial class BackendSerializer : TypeModel
     knownTypes.Add(typeof (caravan.protobuf.messages.GetAllLeaderboardsResponseMessage), 37);
     knownTypes.Add(typeof (caravan.protobuf.messages.GetClientAssetsResponseMessage), 38);
     knownTypes.Add(typeof (caravan.protobuf.messages.GetEventsResponseMessage), 39);
-    // MessageTypes sits at 59 only because of its place in alphabetical order. A new type that
-    // sorts before it would push it and every later index up by one unless it is appended at the
-    // end.
     knownTypes.Add(typeof (caravan.protobuf.messages.GetFacebookLeaderboardMessage), 40);
     knownTypes.Add(typeof (caravan.protobuf.messages.GetFacebookLeaderboardResponseMessage), 41);
     knownTypes.Add(typeof (caravan.protobuf.messages.GetFriendsScoresMessage), 42);
@@ -92,6 +88,9 @@ public sealed partial class BackendSerializer : TypeModel
     knownTypes.Add(typeof (caravan.protobuf.messages.LoginMessage), 56);
     knownTypes.Add(typeof (caravan.protobuf.messages.LoginResponseMessage), 57);
     knownTypes.Add(typeof (caravan.protobuf.messages.MarkStarChestResponseMessage), 58);
+    // MessageTypes sits at 59 only because of its place in alphabetical order. A new type that
+    // sorts before it would push it and every later index up by one unless it is appended at the
+    // end.
     knownTypes.Add(typeof (caravan.protobuf.messages.MessageTypes), 59);
     knownTypes.Add(typeof (caravan.protobuf.messages.PingResponseMessage), 60);
     knownTypes.Add(typeof (caravan.protobuf.messages.PlayersLeaderboardEntry), 61);

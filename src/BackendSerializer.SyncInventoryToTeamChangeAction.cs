@@ -57,8 +57,7 @@ public sealed partial class BackendSerializer : ProtoBuf.Meta.TypeModel
     if (obj.GetType() != typeof(caravan.protobuf.messages.SyncInventoryResponseMessage)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.SyncInventoryResponseMessage), obj.GetType());
     int unlimitedLife = obj.unlimitedLife;
     // A zero value is left out entirely. The reader then keeps the field's default, which is also
-    // zero, so the round trip is unchanged. This message is the only one shown that skips
-    // defaults; the others always write every scalar.
+    // zero, so the round trip is unchanged.
     if (unlimitedLife != default(int))
     {
       // The header packs field number and wire type into one varint. Field 1 as a varint is (1 <<
