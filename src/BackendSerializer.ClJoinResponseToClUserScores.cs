@@ -8,10 +8,10 @@ public sealed partial class BackendSerializer : TypeModel
     
     private static caravan.protobuf.messages.ClJoinResponseMessage Read(caravan.protobuf.messages.ClJoinResponseMessage obj, ProtoBuf.ProtoReader source)
     {
-        // tmp lives outside the loop and starts at default(ClJoinStatusType). Any wire value other
-        // than 0 to 3 throws before the assignment, so only a mapped status ever reaches
+        // status lives outside the loop and starts at default(ClJoinStatusType). Any wire value
+        // other than 0 to 3 throws before the assignment, so only a mapped status ever reaches
         // obj.status.
-        caravan.protobuf.messages.ClJoinStatusType tmp = default(caravan.protobuf.messages.ClJoinStatusType);
+        caravan.protobuf.messages.ClJoinStatusType status = default(caravan.protobuf.messages.ClJoinStatusType);
         int fieldNumber;
         // The loop ends when ReadFieldHeader returns 0, which happens at the end of the stream or
         // of the enclosing sub-item.
@@ -24,15 +24,15 @@ public sealed partial class BackendSerializer : TypeModel
                 int value = source.ReadInt32();
                 switch (value)
                 {
-                    case 0: tmp = caravan.protobuf.messages.ClJoinStatusType.OK; break;
-                    case 1: tmp = caravan.protobuf.messages.ClJoinStatusType.FULL; break;
-                    case 2: tmp = caravan.protobuf.messages.ClJoinStatusType.TIMEOFF; break;
-                    case 3: tmp = caravan.protobuf.messages.ClJoinStatusType.WAITING; break;
+                    case 0: status = caravan.protobuf.messages.ClJoinStatusType.OK; break;
+                    case 1: status = caravan.protobuf.messages.ClJoinStatusType.FULL; break;
+                    case 2: status = caravan.protobuf.messages.ClJoinStatusType.TIMEOFF; break;
+                    case 3: status = caravan.protobuf.messages.ClJoinStatusType.WAITING; break;
                     // Values outside 0 to 3 throw instead of being kept as an unnamed number. A
                     // status unknown to this side therefore fails the whole message.
                     default: source.ThrowEnumException(typeof(caravan.protobuf.messages.ClJoinStatusType), value); break;
                 }
-                obj.status = tmp;
+                obj.status = status;
                 continue;
             case 2:
                 if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new caravan.protobuf.messages.ClJoinResponseMessage(), source);}
@@ -358,7 +358,7 @@ public sealed partial class BackendSerializer : TypeModel
     
     private static caravan.protobuf.messages.ClStatusResponseMessage Read(caravan.protobuf.messages.ClStatusResponseMessage obj, ProtoBuf.ProtoReader source)
     {
-        caravan.protobuf.messages.ClStatusType tmp = default(caravan.protobuf.messages.ClStatusType);
+        caravan.protobuf.messages.ClStatusType status = default(caravan.protobuf.messages.ClStatusType);
         string text;
         int num;
         while ((num = source.ReadFieldHeader()) > 0) switch (num)
@@ -368,14 +368,14 @@ public sealed partial class BackendSerializer : TypeModel
                 int value = source.ReadInt32();
                 switch (value)
                 {
-                    case 0: tmp = caravan.protobuf.messages.ClStatusType.OK; break;
-                    case 1: tmp = caravan.protobuf.messages.ClStatusType.FULL; break;
-                    case 2: tmp = caravan.protobuf.messages.ClStatusType.TIMEOFF; break;
-                    case 3: tmp = caravan.protobuf.messages.ClStatusType.WAITING; break;
+                    case 0: status = caravan.protobuf.messages.ClStatusType.OK; break;
+                    case 1: status = caravan.protobuf.messages.ClStatusType.FULL; break;
+                    case 2: status = caravan.protobuf.messages.ClStatusType.TIMEOFF; break;
+                    case 3: status = caravan.protobuf.messages.ClStatusType.WAITING; break;
                     default: source.ThrowEnumException(typeof(caravan.protobuf.messages.ClStatusType), value); break;
                 }
                 // A repeated field 1 overwrites the earlier one, so the last status wins.
-                obj.status = tmp;
+                obj.status = status;
                 continue;
             case 2:
                 if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new caravan.protobuf.messages.ClStatusResponseMessage(), source);}
