@@ -26,8 +26,7 @@ public sealed partial class BackendSerializer : TypeModel
 					// directly after construction in every branch.
 					ProtoReader.NoteObject(object_instance, reader);
 				}
-				long num2 = reader.ReadInt64();
-				object_instance.serverTime = num2;
+				object_instance.serverTime = reader.ReadInt64();
 				continue;
 			}
 			case 2:
@@ -37,8 +36,7 @@ public sealed partial class BackendSerializer : TypeModel
 					object_instance = new caravan.protobuf.messages.PingResponseMessage();
 					ProtoReader.NoteObject(object_instance, reader);
 				}
-				int num3 = reader.ReadInt32();
-				object_instance.syncId = num3;
+				object_instance.syncId = reader.ReadInt32();
 				continue;
 			}
 			case 3:
@@ -64,8 +62,7 @@ public sealed partial class BackendSerializer : TypeModel
 					object_instance = new caravan.protobuf.messages.PingResponseMessage();
 					ProtoReader.NoteObject(object_instance, reader);
 				}
-				int num4 = reader.ReadInt32();
-				object_instance.command = num4;
+				object_instance.command = reader.ReadInt32();
 				continue;
 			}
 			}
@@ -158,8 +155,7 @@ public sealed partial class BackendSerializer : TypeModel
 					object_instance = new caravan.protobuf.messages.PlayersLeaderboardEntry();
 					ProtoReader.NoteObject(object_instance, reader);
 				}
-				int num2 = reader.ReadInt32();
-				object_instance.score = num2;
+				object_instance.score = reader.ReadInt32();
 				continue;
 			}
 			case 2:
@@ -169,8 +165,7 @@ public sealed partial class BackendSerializer : TypeModel
 					object_instance = new caravan.protobuf.messages.PlayersLeaderboardEntry();
 					ProtoReader.NoteObject(object_instance, reader);
 				}
-				int num3 = reader.ReadInt32();
-				object_instance.clScore = num3;
+				object_instance.clScore = reader.ReadInt32();
 				continue;
 			}
 			case 3:
@@ -194,8 +189,7 @@ public sealed partial class BackendSerializer : TypeModel
 					object_instance = new caravan.protobuf.messages.PlayersLeaderboardEntry();
 					ProtoReader.NoteObject(object_instance, reader);
 				}
-				int num4 = reader.ReadInt32();
-				object_instance.teamId = num4;
+				object_instance.teamId = reader.ReadInt32();
 				continue;
 			}
 			case 5:
@@ -235,8 +229,7 @@ public sealed partial class BackendSerializer : TypeModel
 				}
 				// updateTime and userId are 64-bit on the wire. Reading either one as Int32 would
 				// break for values above 2147483647.
-				long num5 = reader.ReadInt64();
-				object_instance.updateTime = num5;
+				object_instance.updateTime = reader.ReadInt64();
 				continue;
 			}
 			case 8:
@@ -246,8 +239,7 @@ public sealed partial class BackendSerializer : TypeModel
 					object_instance = new caravan.protobuf.messages.PlayersLeaderboardEntry();
 					ProtoReader.NoteObject(object_instance, reader);
 				}
-				long num6 = reader.ReadInt64();
-				object_instance.userId = num6;
+				object_instance.userId = reader.ReadInt64();
 				continue;
 			}
 			}
@@ -320,8 +312,7 @@ public sealed partial class BackendSerializer : TypeModel
 					object_instance = new caravan.protobuf.messages.RemoteCoins();
 					ProtoReader.NoteObject(object_instance, reader);
 				}
-				int num2 = reader.ReadInt32();
-				object_instance.No = num2;
+				object_instance.No = reader.ReadInt32();
 				continue;
 			}
 			case 3:
@@ -331,8 +322,7 @@ public sealed partial class BackendSerializer : TypeModel
 					object_instance = new caravan.protobuf.messages.RemoteCoins();
 					ProtoReader.NoteObject(object_instance, reader);
 				}
-				int num3 = reader.ReadInt32();
-				object_instance.Amount = num3;
+				object_instance.Amount = reader.ReadInt32();
 				continue;
 			}
 			case 4:
@@ -342,8 +332,7 @@ public sealed partial class BackendSerializer : TypeModel
 					object_instance = new caravan.protobuf.messages.RemoteCoins();
 					ProtoReader.NoteObject(object_instance, reader);
 				}
-				int num4 = reader.ReadInt32();
-				object_instance.LifeTime = num4;
+				object_instance.LifeTime = reader.ReadInt32();
 				continue;
 			}
 			}
@@ -395,8 +384,7 @@ public sealed partial class BackendSerializer : TypeModel
 					object_instance = new caravan.protobuf.messages.RemoteConfigData();
 					ProtoReader.NoteObject(object_instance, reader);
 				}
-				int num2 = reader.ReadInt32();
-				object_instance.version = num2;
+				object_instance.version = reader.ReadInt32();
 				continue;
 			}
 			case 2:
@@ -477,8 +465,7 @@ public sealed partial class BackendSerializer : TypeModel
 					object_instance = new caravan.protobuf.messages.RemotePurchase();
 					ProtoReader.NoteObject(object_instance, reader);
 				}
-				int num2 = reader.ReadInt32();
-				object_instance.Amount = num2;
+				object_instance.Amount = reader.ReadInt32();
 				continue;
 			}
 			case 3:
@@ -488,8 +475,7 @@ public sealed partial class BackendSerializer : TypeModel
 					object_instance = new caravan.protobuf.messages.RemotePurchase();
 					ProtoReader.NoteObject(object_instance, reader);
 				}
-				int num3 = reader.ReadInt32();
-				object_instance.Count = num3;
+				object_instance.Count = reader.ReadInt32();
 				continue;
 			}
 			}
@@ -563,8 +549,7 @@ public sealed partial class BackendSerializer : TypeModel
 					object_instance = new caravan.protobuf.messages.RemoteSaleData();
 					ProtoReader.NoteObject(object_instance, reader);
 				}
-				int num2 = reader.ReadInt32();
-				object_instance.version = num2;
+				object_instance.version = reader.ReadInt32();
 				continue;
 			}
 			case 2:
@@ -672,8 +657,7 @@ public sealed partial class BackendSerializer : TypeModel
 					object_instance = new caravan.protobuf.messages.ReportChatMessage();
 					ProtoReader.NoteObject(object_instance, reader);
 				}
-				int num2 = reader.ReadInt32();
-				object_instance.teamNo = num2;
+				object_instance.teamNo = reader.ReadInt32();
 				continue;
 			}
 			case 2:
@@ -743,8 +727,7 @@ public sealed partial class BackendSerializer : TypeModel
 					object_instance = new caravan.protobuf.messages.ReportChatResponseMessage();
 					ProtoReader.NoteObject(object_instance, reader);
 				}
-				int num2 = reader.ReadInt32();
-				object_instance.success = num2;
+				object_instance.success = reader.ReadInt32();
 				continue;
 			}
 			case 2:
@@ -754,8 +737,7 @@ public sealed partial class BackendSerializer : TypeModel
 					object_instance = new caravan.protobuf.messages.ReportChatResponseMessage();
 					ProtoReader.NoteObject(object_instance, reader);
 				}
-				int num3 = reader.ReadInt32();
-				object_instance.reportCount = num3;
+				object_instance.reportCount = reader.ReadInt32();
 				continue;
 			}
 			}
