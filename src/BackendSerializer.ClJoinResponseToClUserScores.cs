@@ -120,8 +120,8 @@ public sealed partial class BackendSerializer : TypeModel
         ProtoBuf.ProtoWriter.WriteInt32(val, dest);}
         if (obj.members != null)
         {
-            // The cast requires members to be a List. Each element becomes its own length-prefixed
-            // field 2, in list order, and a null list writes nothing.
+            // Each element becomes its own length-prefixed field 2, in list order, and a null list
+            // writes nothing.
             foreach (caravan.protobuf.messages.ClMember item in obj.members)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
